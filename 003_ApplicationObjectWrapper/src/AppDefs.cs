@@ -93,7 +93,7 @@ namespace ApplicationObjectWrapper
 		/// "\r\n", with no trailing newline after the last pair. Boolean values are written as
 		/// "TRUE".
 		/// </summary>
-		public static string FILES_CONTENT_INITIAL_KEYBOARD_SETTINGS = "KEYBOARD_SETTING_ENABLE_LISTENER_ACCROS=TRUE" + "\r\n" +
+		public static string FILES_CONTENT_INITIAL_KEYBOARD_SETTINGS = "KEYBOARD_SETTING_ENABLE_LISTENER_ACCROSS_APPLICATIONS=TRUE" + "\r\n" +
 			"KEYBOARD_SETTING_ELEMENT_CONTROL_IS_CONTROL=TRUE" + "\r\n" +
 			"KEYBOARD_SETTING_ELEMENT_CONTROL_IS_SHIFT=TRUE" + "\r\n" +
 			"KEYBOARD_SETTING_ELEMENT_CONTROL_IS_ALT=TRUE" + "\r\n" +

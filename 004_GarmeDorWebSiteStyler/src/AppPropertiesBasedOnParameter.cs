@@ -35,61 +35,61 @@ namespace GarmeDor.WebSiteStyler
                     // interface. If the cast fails, the outer catch swallows it and no property is
                     // changed.
                     IHTMLElement myIHTMLElement = (IHTMLElement)_hoveredHtmlElement.DomElement;
-                    if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORE_COLOR_OF_SELECTED_WEB_OBJECT_FOR_BROWSER_SETTINGS)
+                    if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR)
                     {
                         // The colour written is the button's BackColor, so the button doubles as
                         // the colour picker's display. WriteHexData turns it into the string that
                         // is written to the style.
                         myIHTMLElement.style.color = AppGeneralOperations.WriteHexData(browserAddress.btnForeColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACK_COLOR_OF_SELECTED_WEB_OBJECT_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR)
                     {
                         myIHTMLElement.style.backgroundColor = AppGeneralOperations.WriteHexData(browserAddress.btnBackColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR)
                     {
                         myIHTMLElement.style.borderRightColor = AppGeneralOperations.WriteHexData(browserAddress.btnBorderRightColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR)
                     {
                         myIHTMLElement.style.borderLeftColor = AppGeneralOperations.WriteHexData(browserAddress.btnBorderLeftColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR)
                     {
                         myIHTMLElement.style.borderBottomColor = AppGeneralOperations.WriteHexData(browserAddress.btnBorderBottomColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR)
                     {
                         myIHTMLElement.style.borderTopColor = AppGeneralOperations.WriteHexData(browserAddress.btnBorderTopColor.BackColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORE_COLOR_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         // These branches use the single shared _selectedColor instead of the
                         // per-side buttons. The same colour can therefore go to the foreground,
                         // the background or any border side.
                         myIHTMLElement.style.color = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACK_COLOR_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         myIHTMLElement.style.backgroundColor = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         myIHTMLElement.style.borderLeftColor = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         myIHTMLElement.style.borderRightColor = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_UP_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         myIHTMLElement.style.borderTopColor = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_DOWN_SELECTED_COLOR_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR_FROM_VERTICAL_SELECTED_COLOR)
                     {
                         myIHTMLElement.style.borderBottomColor = AppGeneralOperations.WriteHexData(browserAddress._selectedColor);
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WIDTH_INCREASER_OF_SELECTED_WEB_OBJECT_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WIDTH_TRACKER_VALUE)
                     {
                         // Every size modifier follows the same three steps: read the current
                         // inline value as a number, add the signed trackbar value, and clamp at
@@ -106,273 +106,273 @@ namespace GarmeDor.WebSiteStyler
                         // the old value is lost after one step, so "1.5em" plus 1 becomes "16".
                         myIHTMLElement.style.width = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.HEIGHT_INCREASER_OF_SELECTED_WEB_OBJECT_FOR_BROWSER_SETTINGS)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_HEIGHT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.height);
                         number = number + browserAddress.trackExtraSettingsHeightModifier.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.height = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_ATTACHEMENT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ATTACHMENT)
                     {
                         // Combo text is passed through as typed. MSHTML rejects values it cannot
                         // parse by throwing, and the outer catch then leaves the property
                         // unchanged.
                         myIHTMLElement.style.backgroundAttachment = browserAddress.cmbBackgroundAttachement.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_IMAGE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_IMAGE)
                     {
                         // The combo text is wrapped as url('...') with no escaping. A single quote
                         // in the path ends the quoted value early, and the style may then be
                         // rejected, which leaves the old image in place.
                         myIHTMLElement.style.backgroundImage = @"url('" + browserAddress.cmbBackgroundImage.Text + "')";
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_POSITION_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITION)
                     {
                         myIHTMLElement.style.backgroundPosition = browserAddress.cmbBackgroundPosition.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_POSITION_X_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONX)
                     {
                         myIHTMLElement.style.backgroundPositionX = browserAddress.cmbBackgroundPositionX.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_POSITION_Y_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONY)
                     {
                         myIHTMLElement.style.backgroundPositionY = browserAddress.cmbBackgroundPositionY.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_REPEAT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_REPEAT)
                     {
                         myIHTMLElement.style.backgroundRepeat = browserAddress.cmbBackgroundRepeat.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ALL)
                     {
                         // Setting a shorthand such as background, border, margin or padding
                         // replaces all of its parts at once. Any longhand values set before, such
                         // as a single side's colour, are overwritten.
                         myIHTMLElement.style.background = browserAddress.cmbBackground.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_STYLE)
                     {
                         myIHTMLElement.style.borderRightStyle = browserAddress.cmbBorderRightStyle.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_STYLE)
                     {
                         myIHTMLElement.style.borderLeftStyle = browserAddress.cmbBorderLeftStyle.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_STYLE)
                     {
                         myIHTMLElement.style.borderBottomStyle = browserAddress.cmbBorderBottomStyle.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_STYLE)
                     {
                         // The top border style and width read from the controls named "Up". There
                         // is no control named "Top" for these.
                         myIHTMLElement.style.borderTopStyle = browserAddress.cmbBorderUpStyle.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER)
                     {
                         myIHTMLElement.style.border = browserAddress.cmbBorderBorder.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_WIDTH_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH)
                     {
                         myIHTMLElement.style.borderRightWidth = browserAddress.cmbBorderRightWidth.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_WIDTH_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH)
                     {
                         myIHTMLElement.style.borderLeftWidth = browserAddress.cmbBorderLeftWidth.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_WIDTH_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH)
                     {
                         myIHTMLElement.style.borderBottomWidth = browserAddress.cmbBorderBottomWidth.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_WIDTH_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH)
                     {
                         myIHTMLElement.style.borderTopWidth = browserAddress.cmbBorderUpWidth.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT)
                     {
                         myIHTMLElement.style.borderRight = browserAddress.cmbBorderRight.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT)
                     {
                         myIHTMLElement.style.borderLeft = browserAddress.cmbBorderLeft.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM)
                     {
                         myIHTMLElement.style.borderBottom = browserAddress.cmbBorderBottom.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP)
                     {
                         myIHTMLElement.style.borderTop = browserAddress.cmbBorderTop.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_IMAGE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_IMAGE)
                     {
                         // The list marker image is wrapped the same way as the background image,
                         // with the same rule about quotes in the path.
                         myIHTMLElement.style.listStyleImage = @"url('" + browserAddress.cmbListStyleImage.Text + "')";
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_POSITION_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION)
                     {
                         myIHTMLElement.style.listStylePosition = browserAddress.cmbListStylePosition.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_TYPE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE)
                     {
                         myIHTMLElement.style.listStyleType = browserAddress.cmbListStyleType.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE)
                     {
                         myIHTMLElement.style.listStyle = browserAddress.cmbListStyle.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_RIGHT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT)
                     {
                         myIHTMLElement.style.marginRight = browserAddress.cmbMarginRight.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_LEFT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT)
                     {
                         myIHTMLElement.style.marginLeft = browserAddress.cmbMarginLeft.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_BOTTOM_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM)
                     {
                         myIHTMLElement.style.marginBottom = browserAddress.cmbMarginBottom.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_TOP_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP)
                     {
                         myIHTMLElement.style.marginTop = browserAddress.cmbMarginTop.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN)
                     {
                         myIHTMLElement.style.margin = browserAddress.cmbMargin.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_RIGHT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT)
                     {
                         myIHTMLElement.style.paddingRight = browserAddress.cmbPaddingRight.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_LEFT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT)
                     {
                         myIHTMLElement.style.paddingLeft = browserAddress.cmbPaddingLeft.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_BOTTOM_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM)
                     {
                         myIHTMLElement.style.paddingBottom = browserAddress.cmbPaddingBottom.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_TOP_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP)
                     {
                         myIHTMLElement.style.paddingTop = browserAddress.cmbPaddingTop.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING)
                     {
                         myIHTMLElement.style.padding = browserAddress.cmbPadding.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR)
                     {
                         myIHTMLElement.style.clear = browserAddress.cmbClear.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLIP_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP)
                     {
                         myIHTMLElement.style.clip = browserAddress.cmbClip.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CURSOR_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR)
                     {
                         myIHTMLElement.style.cursor = browserAddress.cmbCursor.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.DISPLAY_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY)
                     {
                         myIHTMLElement.style.display = browserAddress.cmbDisplay.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.OVERFLOW_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW)
                     {
                         myIHTMLElement.style.overflow = browserAddress.cmbOverflow.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.VISIBILITY_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY)
                     {
                         myIHTMLElement.style.visibility = browserAddress.cmbVisibility.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.Z_INDEX_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX)
                     {
                         // zIndex is given the combo text as a string. A value that is not a number
                         // is rejected by the browser and ignored through the outer catch.
                         myIHTMLElement.style.zIndex = browserAddress.cmbZIndex.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PAGE_BREAK_AFTER_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER)
                     {
                         myIHTMLElement.style.pageBreakAfter = browserAddress.cmbPageBreakAfter.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PAGE_BREAK_BEFORE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE)
                     {
                         myIHTMLElement.style.pageBreakBefore = browserAddress.cmbPageBreakBefore.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FLOAT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT)
                     {
                         // In MSHTML the CSS float property is exposed as styleFloat, because
                         // "float" is a keyword in scripting languages.
                         myIHTMLElement.style.styleFloat = browserAddress.cmbStyleFloat.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CSS_TEXT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT)
                     {
                         // Assigning cssText replaces the element's whole inline style. Every
                         // change made through the other branches is lost unless the text repeats
                         // it.
                         myIHTMLElement.style.cssText = browserAddress.cmbCssText.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LETTER_SPACING_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING)
                     {
                         myIHTMLElement.style.letterSpacing = browserAddress.cmbLetterSpacing.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LINE_HEIGHT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT)
                     {
                         myIHTMLElement.style.lineHeight = browserAddress.cmbLineHeight.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_ALIGN_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN)
                     {
                         myIHTMLElement.style.textAlign = browserAddress.cmbTextAlign.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION)
                     {
                         myIHTMLElement.style.textDecoration = browserAddress.cmbTextDecoration.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_INDENT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT)
                     {
                         myIHTMLElement.style.textIndent = browserAddress.cmbTextIndent.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_TRANSFORM_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM)
                     {
                         myIHTMLElement.style.textTransform = browserAddress.cmbTextTransform.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.VERTICAL_ALIGN_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN)
                     {
                         myIHTMLElement.style.verticalAlign = browserAddress.cmbVerticalAlign.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WHITE_SPACE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE)
                     {
                         myIHTMLElement.style.whiteSpace = browserAddress.cmbWhiteSpace.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WORD_SPACING_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING)
                     {
                         myIHTMLElement.style.wordSpacing = browserAddress.cmbWordSpacing.Text;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_BLINK_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_BLINK)
                     {
                         // These flags take the radio button's Checked state. Each decoration can
                         // be turned on or off on its own, separately from the textDecoration
                         // string branch.
                         myIHTMLElement.style.textDecorationBlink = browserAddress.rdoTextDecorationBlinkYes.Checked;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_LINE_THROUGH_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_LINE_THROUGH)
                     {
                         myIHTMLElement.style.textDecorationLineThrough = browserAddress.rdoTextDecorationLineThroughYes.Checked;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_NONE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_NONE)
                     {
                         myIHTMLElement.style.textDecorationNone = browserAddress.rdoTextDecorationNoneYes.Checked;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_OVERLINE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_OVERLINE)
                     {
                         myIHTMLElement.style.textDecorationOverline = browserAddress.rdoTextDecorationOverlineYes.Checked;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXT_DECORATION_UNDERLINE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_UNDERLINE)
                     {
                         myIHTMLElement.style.textDecorationUnderline = browserAddress.rdoTextDecorationUnderlineYes.Checked;
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_FONT_SIZE_MODIFIER_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_SIZE_TRACKER_VALUE)
                     {
                         // Font size uses the same read, add and clamp rule as width. An unset or
                         // keyword font size such as "medium" has no digits, so it reads as 0 and
@@ -382,7 +382,7 @@ namespace GarmeDor.WebSiteStyler
                         if (number < 0) number = 0;
                         myIHTMLElement.style.fontSize = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_PADDING_RIGHT_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingRight);
                         // Padding modifiers use their own tracker controls, apart from the padding
@@ -392,56 +392,56 @@ namespace GarmeDor.WebSiteStyler
                         if (number < 0) number = 0;
                         myIHTMLElement.style.paddingRight = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_PADDING_LEFT_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingLeft);
                         number = number + browserAddress.trackerPaddingLeft.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.paddingLeft = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_PADDING_TOP_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingTop);
                         number = number + browserAddress.trackerPaddingTop.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.paddingTop = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_PADDING_BOTTOM_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingBottom);
                         number = number + browserAddress.trackerPaddingBottom.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.paddingBottom = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_MARGIN_RIGHT_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginRight);
                         number = number + browserAddress.trackerMarginRight.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.marginRight = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_MARGIN_LEFT_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginLeft);
                         number = number + browserAddress.trackerMarginLeft.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.marginLeft = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_MARGIN_TOP_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginTop);
                         number = number + browserAddress.trackerMarginTop.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.marginTop = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_MARGIN_BOTTOM_OF_SELECTED_ELEMENT_MODIFIER)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginBottom);
                         number = number + browserAddress.trackerMarginBottom.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.marginBottom = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_BORDER_RIGHT_SIZE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE)
                     {
                         // Border widths given as keywords such as "thin" read as 0, so the first
                         // step sets the width to the trackbar value alone. A negative trackbar
@@ -451,28 +451,28 @@ namespace GarmeDor.WebSiteStyler
                         if (number < 0) number = 0;
                         myIHTMLElement.style.borderRightWidth = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_BORDER_LEFT_SIZE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderLeftWidth);
                         number = number + browserAddress.trackerBorderLeft.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.borderLeftWidth = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_BORDER_UP_SIZE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderTopWidth);
                         number = number + browserAddress.trackerBorderTop.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.borderTopWidth = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.EXTRA_SETTINGS_BORDER_BOTTOM_SIZE_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderBottomWidth);
                         number = number + browserAddress.trackerBorderBottom.Value;
                         if (number < 0) number = 0;
                         myIHTMLElement.style.borderBottomWidth = number.ToString();
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.INNER_TEXT_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT)
                     {
                         // innerText can throw for elements that cannot hold text, such as void or
                         // table-structure elements in MSHTML. The inner catch ignores this, so the
@@ -484,7 +484,7 @@ namespace GarmeDor.WebSiteStyler
                         catch
                         { }
                     }
-                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.INNER_HTML_OF_SELECTED_ELEMENT)
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_INNER_HTML)
                     {
                         try
                         {

@@ -17,7 +17,7 @@ namespace GarmeDor.WebSiteStyler
     {
         /// <summary>
         /// This is shared by all calls. GetColorFromObject sets ErrorNumber to 1 on any colour it
-        /// does not read as hex. Callers replace it with a fresh AppError before each colour call
+        /// does not read as hex or as a colour name. Callers replace it with a fresh AppError before each colour call
         /// and read it straight after, so an older failure never blocks a later colour.
         /// </summary>
         private static AppError error = new AppError();
@@ -147,8 +147,8 @@ namespace GarmeDor.WebSiteStyler
                     // Reset so that only this call's outcome decides whether the button colour
                     // changes.
                     error = new AppError();
-                    // Only "#"-prefixed values come back with ErrorNumber still 0. Named colours
-                    // and rgb(...) leave the button as it was.
+                    // Hex values and named colours come back with ErrorNumber still 0; rgb(...)
+                    // leaves the button as it was.
                     Color colorFromObj = GetColorFromObject(hoveredHtmlElement.style.color);
 
                     if (error.ErrorNumber == 0)
@@ -1085,9 +1085,9 @@ namespace GarmeDor.WebSiteStyler
         }
 
         /// <summary>
-        /// Returns White with ErrorNumber left untouched only for "#" values. Every other outcome
-        /// sets the shared error to 1, which callers use to skip applying the colour. A null
-        /// argument throws on ToString.
+        /// Reads "#" hex values and colour names of the default palette (any case) with
+        /// ErrorNumber left untouched. Every other value returns White and sets the shared error
+        /// to 1, which callers use to skip applying the colour. A null argument throws on ToString.
         /// </summary>
         public static Color GetColorFromObject(object colorAsObjectParam)
         {
@@ -1113,7 +1113,6 @@ namespace GarmeDor.WebSiteStyler
                     return result;
                 }
             }
-            else
             {
                 Hashtable palette = AppPrimaryColorDefs.GetDefaultPalette();
                 foreach (String key in palette.Keys)
@@ -1121,13 +1120,11 @@ namespace GarmeDor.WebSiteStyler
                     if (colorAsObject.ToString().ToUpper().Equals(key.ToUpper()))
                     {
                         result = (Color)palette[key];
-                        break;
+                        return result;
                     }
-                    return result;
                 }
             }
-            // Reached by every value without a leading "#", including colour names. The flag is
-            // set even when a result was found.
+            // Reached by every value that is neither a hex colour nor a palette name.
             error = new AppError();
             error.ErrorNumber = 1;
             return result;

@@ -2,19 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using ApplicationMessaging;
-using ApplicationBase;
-using ApplicationAssist;
-using ApplicationLists;
-using ApplicationEntities;
-using ApplicationData;
-using ApplicationDesign;
-using GarmeDor.PrimaryEntities;
-using GarmeDor.PrimaryControlData;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryOperations.Controllers;
-using GarmeDor.ApplicationHelpers.Utilities;
-using GarmeDor.PrimaryControlSupport;
 using mshtml;
 
 namespace GarmeDor.WebSiteStyler

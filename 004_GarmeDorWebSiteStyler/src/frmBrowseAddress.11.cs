@@ -1,12 +1,8 @@
 using System;
 
 using System.Windows.Forms;
-using GarmeDor.ApplicationGlobals;
-using GarmeDor.ApplicationProperties;
-using GarmeDor.PrimaryGeneral;
 using mshtml;
 using System.Drawing;
-using GarmeDor.PrimaryUserControls;
 
 
 namespace GarmeDor.WebSiteStyler

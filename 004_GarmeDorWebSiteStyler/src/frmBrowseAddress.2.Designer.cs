@@ -3,8 +3,6 @@ namespace GarmeDor.WebSiteStyler
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using GarmeDor.PrimaryProjects.PrimaryUserControls;
-    using GarmeDor.PrimaryProjects.SystemsGeneral.Constants;
 
     public partial class frmBrowseAddress
     {

@@ -1064,7 +1064,6 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     return colorAsColor;
                 }
             }
-            else
             {
                 // Named colours are looked up in the default palette, ignoring case.
                 Hashtable defaultPalette =
@@ -1076,16 +1075,12 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     if (colorAsObject.ToString().ToUpper().Equals(key.ToUpper()))
                     {
                         colorAsColor = (Color) defaultPalette[key]; 
-                        break;
-                    }
-                    else
-                    {
                         return colorAsColor;
                     }
                 }
             }
-            // Paths that do not return a parsed hex colour set error number 1 and return the
-            // colour found, or white.
+            // Values that are neither a hex colour nor a palette name set error number 1 and
+            // return white.
             error = new PrimaryProjects.AppError();
             error.ErrorNumber = 1;
             return colorAsColor;

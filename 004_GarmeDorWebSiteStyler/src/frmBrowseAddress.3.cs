@@ -6,8 +6,6 @@ using mshtml;
 using Microsoft.Win32;
 using ApplicationGeneral;
 using System.IO;
-using GarmeDor.PrimaryProjects.Controls;
-using GarmeDor.PrimaryProjects.Library;
 using System.Runtime.InteropServices;
 
 namespace GarmeDor.WebSiteStyler
@@ -973,7 +971,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearWidth_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_WIDTH);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WIDTH);
         }
 
         public void ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE webPropertyToClear)
@@ -983,7 +981,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearHeight_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_HEIGHT);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_HEIGHT);
         }
 
         private void frmBrowseAddress_Resize(object sender, EventArgs e)
@@ -1001,12 +999,12 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearFontFamily_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_FONTFAMILY);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_FAMILY);
         }
 
         private void btnClearFontSize_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_FONTSIZE);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_SIZE);
         }
 
         private void cmbFontWeight_SelectedIndexChanged(object sender, EventArgs e)
@@ -1051,7 +1049,7 @@ namespace GarmeDor.WebSiteStyler
         }
         private void btnClearFontWeight_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_FONTWEIGHT);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_WEIGHT);
         }
 
         private void cmbFontStyle_SelectedIndexChanged(object sender, EventArgs e)
@@ -1096,12 +1094,12 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearFontStyle_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_FONTSTYLE);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_STYLE);
         }
 
         private void btnClearFontVariant_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR_FONTVARIANT);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_VARIANT);
         }
 
         private void cmbFontVariant_SelectedIndexChanged(object sender, EventArgs e)
@@ -1146,14 +1144,14 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnForeColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.COLOR);
+            SelectColorFromButton(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR);
         }
 
         private void btnApplyForeColor_Click(object sender, EventArgs e)
         {
             if (!this._selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.COLOR);
+                UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR);
             }
         }
 
@@ -1194,25 +1192,25 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearForeColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.COLOR);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR);
         }
 
         private void btnBackColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDCOLOR);
+            SelectColorFromButton(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR);
         }
 
         private void btnApplyBackColor_Click(object sender, EventArgs e)
         {
             if (!this._selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDCOLOR);
+                UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR);
             }
         }
 
         private void btnClearBackColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDCOLOR);
+            ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR);
         }
 
         private void chkForeColorAutoApply_CheckedChanged(object sender, EventArgs e)

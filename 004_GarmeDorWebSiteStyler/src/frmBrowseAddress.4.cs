@@ -6,16 +6,13 @@ using mshtml;
 using HtmlControls = mshtml;
 
 // Application Objects
-using GarmeDor.ApplicationObjectWrapper;
-using GarmeDor.ApplicationObjectOperations;
+using ApplicationObjectWrapper;
+using ApplicationObjectOperations;
 
 // Application UserControls
-using GarmeDor.ApplicationPrimaryUserControls;
 
 // Application Primary
-using GarmeDor.PrimaryWrapper;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryOperations;
 
 // Other
 using Microsoft.Win32;
@@ -42,32 +39,32 @@ namespace GarmeDor.WebSiteStyler
             {
                 // The page is updated before the swatch button is recoloured, so the button shows
                 // the colour that was sent to the element.
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORECOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnForeColor.BackColor = _selectedColor;
             }
             else if (rdoSetBackColor.Checked == true)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKCOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnBackColor.BackColor = _selectedColor;
             }
             else if (rdoBorderLeftColor.Checked == true)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTCOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnBorderLeftColor.BackColor = _selectedColor;
             }
             else if (rdoBorderRightColor.Checked == true)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTCOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnBorderRightColor.BackColor = _selectedColor;
             }
             else if (rdoBorderTopColor.Checked == true)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPCOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnBorderTopColor.BackColor = _selectedColor;
             }
             else if (rdoBorderBottomColor.Checked == true)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMCOLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR_FROM_VERTICAL_SELECTED_COLOR);
                 btnBorderBottomColor.BackColor = _selectedColor;
             }
         } // ucVerticalColorSlider1_Scroll
@@ -120,7 +117,7 @@ namespace GarmeDor.WebSiteStyler
                     // The width change is applied before the track bar is reset to 0, because
                     // UpdatePropertiesBasedOnParameter reads the modifier's current value.
                     // Resetting first would apply a change of zero.
-                    UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WIDTH);
+                    UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WIDTH_TRACKER_VALUE);
                     _settingWidthTrackValue = true;
                     trackExtraSettingsWidthModifier.Value = 0;
                     _settingWidthTrackValue = false;
@@ -162,7 +159,7 @@ namespace GarmeDor.WebSiteStyler
                 {
                     // The height change is applied while the modifier still holds the user's
                     // offset. The reset to 0 must come after this call.
-                    UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.HEIGHT);
+                    UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_HEIGHT_TRACKER_VALUE);
                     _settingHeightTrackValue = true;
                     trackExtraSettingsHeightModifier.Value = 0;
                     _settingHeightTrackValue = false;
@@ -218,7 +215,7 @@ namespace GarmeDor.WebSiteStyler
             // back to the element as if the user had changed it.
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDATTACHMENT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ATTACHMENT);
             }
         } // cmbBackgroundAttachement_SelectedIndexChanged
 
@@ -231,7 +228,7 @@ namespace GarmeDor.WebSiteStyler
             // Leave applies the typed text even when no item was picked, since free text raises no
             // SelectedIndexChanged. It has no _selectingElement guard, unlike the selection
             // handler.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDATTACHMENT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ATTACHMENT);
             // Add background attachement to list for next time
             AddBackgroundAttachmentToComboIfNecessary();
         } // cmbBackgroundAttachement_Leave
@@ -261,7 +258,7 @@ namespace GarmeDor.WebSiteStyler
         {
             // The clear action is passed on with the property identifier. The work is done in
             // ClearProperty.
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDATTACHMENT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ATTACHMENT);
         } // btnClearBackgroundAttachement_Click
 
         //......................................................
@@ -272,7 +269,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDIMAGE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_IMAGE);
             }
         } // cmbBackgroundImage_SelectedIndexChanged
 
@@ -320,7 +317,7 @@ namespace GarmeDor.WebSiteStyler
                     // is being loaded only fills the list.
                     if (_selectingElement == false)
                     {
-                        UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDIMAGE);
+                        UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_IMAGE);
                     }
                 }
             }
@@ -359,7 +356,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbClearBackgroundImage_Click(object sender, EventArgs e)
         {
             // Clearing the background image is passed on to ClearProperty.
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDIMAGE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_IMAGE);
         } // cmbClearBackgroundImage_Click
 
         //......................................................
@@ -370,7 +367,7 @@ namespace GarmeDor.WebSiteStyler
         {
             // The image path typed by hand is applied when focus leaves, and only then stored for
             // reuse.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDIMAGE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_IMAGE);
             // Add background image to list for next time
             AddBackgroundImageToComboIfNecessary();
         } // cmbBackgroundImage_Leave
@@ -384,7 +381,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITION);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITION);
             }
         } // cmbBackgroundPosition_SelectedIndexChanged
 
@@ -395,7 +392,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBackgroundPosition_Leave(object sender, EventArgs e)
         {
             // The position text is applied on Leave and then kept for reuse.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITION);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITION);
             // Add background position to list for next time
             AddBackgroundPositionToComboIfNecessary();
         } // cmbBackgroundPosition_Leave
@@ -420,7 +417,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBackgroundPosition_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITION);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITION);
         } // btnClearBackgroundPosition_Click
 
 
@@ -432,7 +429,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONX);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONX);
             }
         } // cmbBackgroundPositionX_SelectedIndexChanged
 
@@ -443,7 +440,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBackgroundPositionX_Leave(object sender, EventArgs e)
         {
             // The X position is applied on Leave and then added to its list.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONX);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONX);
             // Add background position in X to list for next time
             AddBackgroundPositionXToComboIfNecessary();
         } // cmbBackgroundPositionX_Leave
@@ -468,7 +465,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBackgroundPositionX_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONX);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONX);
         } // btnClearBackgroundPositionX_Click
 
         //......................................................
@@ -479,7 +476,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONY);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONY);
             }
         } // cmbBackgroundPositionY_SelectedIndexChanged
 
@@ -490,7 +487,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBackgroundPositionY_Leave(object sender, EventArgs e)
         {
             // The Y position is applied on Leave and then added to its list.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONY);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONY);
             // Add background position in Y to list for next time
             AddBackgroundPositionYToComboIfNecessary();
         } // cmbBackgroundPositionY_Leave
@@ -515,7 +512,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBackgroundPositionY_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDPOSITIONY);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_POSITIONY);
         } // btnClearBackgroundPositionY_Click
 
         //......................................................
@@ -526,7 +523,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDREPEAT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_REPEAT);
             }
         } // cmbBackgroundRepeat_SelectedIndexChanged
 
@@ -537,7 +534,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBackgroundRepeat_Leave(object sender, EventArgs e)
         {
             // The repeat value is applied on Leave and then added to its list.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDREPEAT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_REPEAT);
             // Add background repeat to list for next time
             AddBackgroundRepeatToComboIfNecessary();
         } // cmbBackgroundRepeat_Leave
@@ -562,7 +559,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnBackgroundRepeat_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUNDREPEAT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_REPEAT);
         } // btnBackgroundRepeat_Click
 
         //......................................................
@@ -573,7 +570,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ALL);
             }
         } // cmbBackground_SelectedIndexChanged
 
@@ -584,7 +581,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBackground_Leave(object sender, EventArgs e)
         {
             // The shorthand background value is applied on Leave and then added to its list.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ALL);
             // Add background all to list for next time
             AddBackgroundAllToComboIfNecessary();
         } // cmbBackground_Leave
@@ -609,7 +606,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBackground_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACKGROUND);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ALL);
         } // btnClearBackground_Click
 
 
@@ -621,7 +618,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTSTYLE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_STYLE);
             }
         } // cmbBorderRightStyle_SelectedIndexChanged
 
@@ -632,7 +629,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBorderRightStyle_Leave(object sender, EventArgs e)
         {
             // The right border style is applied on Leave and then kept for reuse.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTSTYLE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_STYLE);
             // Add borderright style to list for next time
             AddBorderRightStyleToComboIfNecessary();
         } // cmbBorderRightStyle_Leave
@@ -657,7 +654,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void lblClearBorderRightStyle_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTSTYLE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_STYLE);
         } // lblClearBorderRightStyle_Click
 
         //......................................................
@@ -668,7 +665,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTSTYLE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_STYLE);
             }
         } // cmbBorderLeftStyle_SelectedIndexChanged
 
@@ -678,7 +675,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void cmbBorderLeftStyle_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTSTYLE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_STYLE);
             // Add borderleft style to list for next time
             AddBorderLeftStyleToComboIfNecessary();
         } // cmbBorderLeftStyle_Leave
@@ -703,7 +700,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderLeftStyle_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTSTYLE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_STYLE);
         } // btnClearBorderLeftStyle_Click
 
         //......................................................
@@ -714,7 +711,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMSTYLE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_STYLE);
             }
         } // cmbBorderBottomStyle_SelectedIndexChanged
 
@@ -724,7 +721,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void cmbBorderBottomStyle_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMSTYLE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_STYLE);
             // Add borderbottom style to list for next time
             AddBorderBottomStyleToComboIfNecessary();
         } // cmbBorderBottomStyle_Leave
@@ -749,7 +746,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderBottomStyle_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMSTYLE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_STYLE);
         } // btnClearBorderBottomStyle_Click
 
         //......................................................
@@ -762,7 +759,7 @@ namespace GarmeDor.WebSiteStyler
             {
                 // cmbBorderUpStyle drives the top border. The "Up" in the control name corresponds
                 // to the TOP property.
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPSTYLE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_STYLE);
             }
         } // cmbBorderUpStyle_SelectedIndexChanged
 
@@ -773,7 +770,7 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBorderUpStyle_Leave(object sender, EventArgs e)
         {
             // The top border style is applied from the "Up" combo box on Leave.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPSTYLE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_STYLE);
             // Add bordertop style to list for next time
             AddBorderTopStyleToComboIfNecessary();
         } // cmbBorderUpStyle_Leave
@@ -799,7 +796,7 @@ namespace GarmeDor.WebSiteStyler
         private void btnClearBorderUpStyle_Click(object sender, EventArgs e)
         {
             // The top border style is cleared through the TOPSTYLE property.
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPSTYLE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_STYLE);
         } // btnClearBorderUpStyle_Click
 
 
@@ -811,7 +808,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTWIDTH);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH);
             }
         } // cmbBorderRightWidth_SelectedIndexChanged
 
@@ -823,9 +820,9 @@ namespace GarmeDor.WebSiteStyler
         {
             // Width combo boxes use the shared AddPropertyToComboIfNecessary lookup instead of one
             // helper per control.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTWIDTH);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH);
             // Add borderright width to list for next time
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTWIDTH);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH);
         } // cmbBorderRightWidth_Leave
 
         //......................................................
@@ -843,103 +840,103 @@ namespace GarmeDor.WebSiteStyler
             //
             // Properties
             // Width
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTWIDTH)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH)
                 _comboBoxToUpdate = cmbBorderRightWidth;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTWIDTH)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH)
                 _comboBoxToUpdate = cmbBorderLeftWidth;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMWIDTH)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH)
                 _comboBoxToUpdate = cmbBorderBottomWidth;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPWIDTH)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH)
                 _comboBoxToUpdate = cmbBorderUpWidth;
             //
             // Border
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER)
                 _comboBoxToUpdate = cmbBorderBorder;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT)
                 _comboBoxToUpdate = cmbBorderRight;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT)
                 _comboBoxToUpdate = cmbBorderLeft;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOM)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM)
                 _comboBoxToUpdate = cmbBorderBottom;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOP)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP)
                 _comboBoxToUpdate = cmbBorderTop;
             //
             // List Item
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LISTSTYLEPOSITION)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION)
                 _comboBoxToUpdate = cmbListStylePosition;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LISTSTYLETYPE)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE)
                 _comboBoxToUpdate = cmbListStyleType;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LISTSTYLE)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE)
                 _comboBoxToUpdate = cmbListStyle;
             //
             // Margin
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN)
                 _comboBoxToUpdate = cmbMargin;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGINRIGHT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT)
                 _comboBoxToUpdate = cmbMarginRight;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGINLEFT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT)
                 _comboBoxToUpdate = cmbMarginLeft;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGINBOTTOM)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM)
                 _comboBoxToUpdate = cmbMarginBottom;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGINTOP)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP)
                 _comboBoxToUpdate = cmbMarginTop;
             //
             // Padding
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING)
                 _comboBoxToUpdate = cmbPadding;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDINGRIGHT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT)
                 _comboBoxToUpdate = cmbPaddingRight;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDINGLEFT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT)
                 _comboBoxToUpdate = cmbPaddingLeft;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDINGBOTTOM)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM)
                 _comboBoxToUpdate = cmbPaddingBottom;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDINGTOP)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP)
                 _comboBoxToUpdate = cmbPaddingTop;
             //
             // Misc
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLEAR)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR)
                 _comboBoxToUpdate = cmbClear;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CLIP)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP)
                 _comboBoxToUpdate = cmbClip;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CURSOR)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR)
                 _comboBoxToUpdate = cmbCursor;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.DISPLAY)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY)
                 _comboBoxToUpdate = cmbDisplay;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.OVERFLOW)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW)
                 _comboBoxToUpdate = cmbOverflow;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.POSITION)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION)
                 _comboBoxToUpdate = cmbPosition;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.VISIBILITY)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY)
                 _comboBoxToUpdate = cmbVisibility;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ZINDEX)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX)
                 _comboBoxToUpdate = cmbZIndex;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PAGEBREAKAFTER)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER)
                 _comboBoxToUpdate = cmbPageBreakAfter;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PAGEBREAKBEFORE)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE)
                 _comboBoxToUpdate = cmbPageBreakBefore;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.STYLEFLOAT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT)
                 _comboBoxToUpdate = cmbStyleFloat;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.CSSTEXT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT)
                 _comboBoxToUpdate = cmbCssText;
             //
             // Font
-            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LETTERSPACING)
+            if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING)
                 _comboBoxToUpdate = cmbLetterSpacing;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LINEHEIGHT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT)
                 _comboBoxToUpdate = cmbLineHeight;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTALIGN)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN)
                 _comboBoxToUpdate = cmbTextAlign;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTDECORATION)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION)
                 _comboBoxToUpdate = cmbTextDecoration;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTINDENT)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT)
                 _comboBoxToUpdate = cmbTextIndent;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTTRANSFORM)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM)
                 _comboBoxToUpdate = cmbTextTransform;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.VERTICALALIGN)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN)
                 _comboBoxToUpdate = cmbVerticalAlign;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WHITESPACE)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE)
                 _comboBoxToUpdate = cmbWhiteSpace;
-            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.WORDSPACING)
+            else if (webPropertyToConsider == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING)
                 _comboBoxToUpdate = cmbWordSpacing;
             //
             // Now update the combo found
@@ -976,7 +973,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderRightWidth_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERRIGHTWIDTH);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_WIDTH);
         } // btnClearBorderRightWidth_Click
 
         //......................................................
@@ -987,7 +984,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTWIDTH);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH);
             }
         } // cmbBorderLeftWidth_SelectedIndexChanged
 
@@ -999,7 +996,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERBOTTOMWIDTH);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH);
             }
         } // cmbBorderBottomWidth_SelectedIndexChanged
 
@@ -1012,7 +1009,7 @@ namespace GarmeDor.WebSiteStyler
             if (_selectingElement == false)
             {
                 // cmbBorderUpWidth maps to the top border width.
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERTOPWIDTH);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH);
             }
         } // cmbBorderUpWidth_SelectedIndexChanged
 
@@ -1023,10 +1020,10 @@ namespace GarmeDor.WebSiteStyler
         private void cmbBorderLeftWidth_Leave(object sender, EventArgs e)
         {
             // The left border width is applied and then stored through the shared lookup, which
-            // maps BORDERLEFTWIDTH to cmbBorderLeftWidth.
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTWIDTH);
+            // maps ELEMENT_BORDER_LEFT_WIDTH to cmbBorderLeftWidth.
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH);
             // Add element to list for next time
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDERLEFTWIDTH);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH);
         } // cmbBorderLeftWidth_Leave
     }
 }

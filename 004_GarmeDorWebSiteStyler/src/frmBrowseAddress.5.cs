@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationPrimaryWrapper;
-using GarmeDor.ApplicationObjectWrapper;
+using ApplicationObjectWrapper;
 
 using System.Diagnostics;
 using System.IO;
@@ -55,27 +54,27 @@ namespace GarmeDor.WebSiteStyler
                // The swatch's BackColor is the stored value for this property. The Apply buttons
                // and the auto-apply check boxes read it back later, so it is set even when
                // auto-apply is off.
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORE_COLOR) 
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR) 
                {
                    btnForeColor.BackColor = selectedColor;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACK_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR)
                {
                    btnBackColor.BackColor = selectedColor;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR)
                {
                    btnBorderRightColor.BackColor = selectedColor;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR)
                {
                    btnBorderLeftColor.BackColor = selectedColor;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR)
                {
                    btnBorderBottomColor.BackColor = selectedColor;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR)
                {
                    btnBorderTopColor.BackColor = selectedColor;
                }
@@ -83,27 +82,27 @@ namespace GarmeDor.WebSiteStyler
                // The check box is chosen separately from the swatch so each property keeps its own
                // auto-apply setting.
                CheckBox autoApplyCheckBox = null;
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORE_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR)
                {
                    autoApplyCheckBox = chkForeColorAutoApply;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACK_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR)
                {
                    autoApplyCheckBox = chkBackColorAutoApply;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR)
                {
                    autoApplyCheckBox= chkBorderRightColorAutoApply1;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR)
                {
                    autoApplyCheckBox= chkBorderLeftColorAutoApply1;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR)
                {
                    autoApplyCheckBox= chkBorderBottomColorAutoApply1;
                }
-               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR)
+               if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR)
                {
                    autoApplyCheckBox = chkBorderTopColorAutoApply1;
                }
@@ -115,34 +114,34 @@ namespace GarmeDor.WebSiteStyler
                    // The managed element wraps a COM DOM node. Casting it to IHTMLElement gives
                    // direct access to its inline style object.
                    IHTMLElement hoveredIHTMLElement = (IHTMLElement) _hoveredHtmlElement.DomElement;
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.FORE_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FORE_COLOR)
                    {
                        // The inline style takes the colour as the text produced by WriteHexData.
                        // Setting it overrides stylesheet rules for this element only.
                        hoveredIHTMLElement.style.color =
                            AppGeneralOperations.WriteHexData(selectedColor);
                    }
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BACK_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_COLOR)
                    {
                        hoveredIHTMLElement.style.backgroundColor =
                            AppGeneralOperations.WriteHexData(selectedColor);
                    }
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR)
                    {
                        hoveredIHTMLElement.style.borderRightColor =
                            AppGeneralOperations.WriteHexData(selectedColor);
                    }
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR)
                    {
                        hoveredIHTMLElement.style.borderLeftColor =
                            AppGeneralOperations.WriteHexData(selectedColor);
                    }
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR)
                    {
                        hoveredIHTMLElement.style.borderBottomColor = 
                            AppGeneralOperations.WriteHexData(selectedColor);
                    }
-                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR)
+                   if (colorPropertyToChange == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR)
                    {
                        hoveredIHTMLElement.style.borderTopColor =
                            AppGeneralOperations.WriteHexData(selectedColor);
@@ -186,8 +185,8 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void cmbBorderBottomWidth_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_WIDTH);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_WIDTH);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH);
         }
 
         #endregion
@@ -195,8 +194,8 @@ namespace GarmeDor.WebSiteStyler
 
         private void cmbBorderUpWidth_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_WIDTH);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_WIDTH);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH);
         }
 
         #endregion
@@ -204,7 +203,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderLeftWidth_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_WIDTH);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_WIDTH);
         }
 
         #endregion
@@ -212,7 +211,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderBottomWidth_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_WIDTH);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_WIDTH);
         }
 
         #endregion
@@ -220,7 +219,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearBorderUpWidth_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_WIDTH);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_UP_WIDTH);
         }
 
         #endregion
@@ -236,7 +235,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT);
             }
         }
 
@@ -246,13 +245,13 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void cmbBorderRight_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT);
         }
 
         private void btnBorderRight_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT);
         }
 
         #endregion
@@ -262,19 +261,19 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT);
             }
         }
 
         private void cmbBorderLeft_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT);
         }
 
         private void btnClearBorderLeft_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT);
         }
 
         #endregion
@@ -285,19 +284,19 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM);
             }
         }
 
         private void cmbBorderBottom_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM);
         }
 
         private void btnBorderBottom_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM);
         }
 
         #endregion
@@ -308,19 +307,19 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP);
             }
         }
 
         private void cmbBorderTop_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP);
         }
 
         private void btnBorderTop_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP);
         }
 
         #endregion
@@ -332,19 +331,19 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void btnBorderRightColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR);
+            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR);
         }
         private void btnBorderLeftColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR);
+            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR);
         }
         private void btnBorderBottomColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR);
+            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR);
         }
         private void btnBorderTopColor_Click(object sender, EventArgs e)
         {
-            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR);
+            SelectColorFromButton(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR);
         }
 
         #endregion
@@ -359,28 +358,28 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR);
             }
         }
         private void btnApplyBorderLeftColor_Click(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR);
             }
         }
         private void btnApplyBorderBottomColor_Click(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR);
             }
         }
         private void btnApplyBorderTopColor_Click(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR);
             }
         }
         #endregion
@@ -393,19 +392,19 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void btnClearBorderRightColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_RIGHT_COLOR);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_COLOR);
         }
         private void btnClearBorderLeftColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_LEFT_COLOR);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_COLOR);
         }
         private void btnClearBorderBottomColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BOTTOM_COLOR);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_COLOR);
         }
         private void btnClearBorderTopColor_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_TOP_COLOR);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_COLOR);
         }
 
         #endregion
@@ -491,7 +490,7 @@ namespace GarmeDor.WebSiteStyler
 
                     if (!_selectingElement)
                     {
-                        UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_IMAGE);
+                        UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_IMAGE);
                     }               
                 }
             }
@@ -512,7 +511,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_IMAGE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_IMAGE);
             }
         }
 
@@ -522,70 +521,70 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void cmbListStyleImage_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_IMAGE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_IMAGE);
             AddListStyleImageToComboIfNecessary();
         }
 
         private void btnClearListStyleImage_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_IMAGE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_IMAGE);
         }
 
         private void cmbListStylePosition_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_POSITION);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION);
             }
         }
 
         private void cmbListStylePosition_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_POSITION);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_POSITION);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION);
         }
 
         private void btnClearListStylePosition_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_POSITION);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_POSITION);
         }
 
         private void cmbListStyleType_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_TYPE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE);
             }
         }
 
         private void cmbListStyleType_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_TYPE);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_TYPE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE);
         }
 
         private void btnClearListStyleType_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE_TYPE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE_TYPE);
         }
 
         private void cmbListStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE);
             }
         }
 
         private void cmbListStyle_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE);
         }
 
         private void btnClearListStyle_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.LIST_STYLE);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LIST_STYLE);
         }
 
         #endregion
@@ -596,7 +595,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_RIGHT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT);
             }
         }
         
@@ -604,7 +603,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_BOTTOM);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM);
             }
         }
 
@@ -612,7 +611,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_LEFT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT);
             }
         }
 
@@ -620,7 +619,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_TOP);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP);
             }
         }
 
@@ -632,57 +631,57 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN);
             }
         }
 
         private void cmbMarginRight_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_RIGHT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_RIGHT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT);
         }
 
         private void cmbMarginBottom_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_BOTTOM);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_BOTTOM);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM);
         }
 
         private void cmbMarginLeft_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_LEFT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_LEFT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT);
         }
 
         private void cmbMarginTop_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_TOP);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_TOP);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP);
         }
 
         private void btnClearMarginRight_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_RIGHT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT);
         }
 
         private void btnClearMarginBottom_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_BOTTOM);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM);
         }
 
         private void btnClearMarginLeft_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_LEFT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT);
         }
 
         private void btnClearMarginTop_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_TOP);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP);
         }
 
         private void btnClearMargin_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN);
         }
 
         #endregion
@@ -696,40 +695,40 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING);
             }
         }
         private void cmbPaddingRight_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_RIGHT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT);
             }
         }
         private void cmbPaddingBottom_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_BOTTOM);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM);
             }
         }
         private void cmbPaddingLeft_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_LEFT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT);
             }
         }
         private void cmbPaddingTop_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_TOP);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP);
             }
         }
         private void btnClearPadding_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING);
         }
 
         /// <summary>
@@ -738,58 +737,58 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void cmbMargin_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN);
         }
 
         private void cmbPadding_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING);
         }
 
         private void cmbPaddingRight_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_RIGHT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_RIGHT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT);
         }
 
         private void cmbPaddingBottom_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_BOTTOM);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_BOTTOM);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM);
         }
 
         private void cmbPaddingLeft_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_LEFT);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_LEFT);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT);
         }
 
         private void cmbPaddingTop_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_TOP);
-            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_TOP);
+            UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP);
+            AddPropertyToComboIfNecessary(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP);
         }
 
         private void btnClearPaddingRight_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_RIGHT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT);
         }
 
         private void btnClearPaddingBottom_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_BOTTOM);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM);
         }
 
         private void btnClearPaddingLeft_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_LEFT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT);
         }
 
         private void btnClearPaddingTop_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_TOP);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP);
         }
 
         #endregion

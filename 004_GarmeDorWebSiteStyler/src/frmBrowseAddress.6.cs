@@ -18,7 +18,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clear);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR);
       }
     }
 
@@ -28,21 +28,21 @@ namespace GarmeDor.WebSiteStyler
     /// </summary>
     private void cmbClear_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clear);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clear);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR);
     }
 
     /// <summary>
     /// Each clear button removes its property from the element's inline style through
     /// ClearProperty.
     /// </summary>
-    private void btnClearClear_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clear); }
+    private void btnClearClear_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLEAR); }
 
     private void cmbClip_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clip);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP);
       }
     }
 
@@ -50,7 +50,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cursor);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR);
       }
     }
 
@@ -58,7 +58,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.display);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY);
       }
     }
 
@@ -66,7 +66,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.overflow);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW);
       }
     }
 
@@ -74,7 +74,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.position);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION);
       }
     }
 
@@ -82,7 +82,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.visibility);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY);
       }
     }
 
@@ -90,84 +90,84 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.zIndex);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX);
       }
     }
 
     private void cmbClip_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clip);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clip);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP);
     }
     private void cmbCursor_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cursor);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cursor);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR);
     }
     private void cmbDisplay_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.display);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.display);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY);
     }
     private void cmbOverflow_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.overflow);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.overflow);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW);
     }
     private void cmbPosition_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.position);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.position);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION);
     }
     private void cmbVisibility_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.visibility);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.visibility);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY);
     }
     private void cmbZIndex_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.zIndex);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.zIndex);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX);
     }
 
     private void cmbPageBreakAfter_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakAfter);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER);
       }
     }
 
     private void cmbPageBreakAfter_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakAfter);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakAfter);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER);
     }
 
-    private void btnClearVisibility_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.visibility); }
-    private void btnClearClip_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.clip); }
-    private void btnClearCursor_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cursor); }
-    private void btnClearDisplay_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.display); }
-    private void btnClearOverflow_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.overflow); }
-    private void btnClearPosition_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.position); }
-    private void btnClearZIndex_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.zIndex); }
+    private void btnClearVisibility_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VISIBILITY); }
+    private void btnClearClip_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CLIP); }
+    private void btnClearCursor_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CURSOR); }
+    private void btnClearDisplay_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_DISPLAY); }
+    private void btnClearOverflow_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_OVERFLOW); }
+    private void btnClearPosition_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION); }
+    private void btnClearZIndex_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_ZINDEX); }
 
     private void cmbPageBreakBefore_SelectedIndexChanged(object sender, EventArgs e)
-    { if (!_selectingElement) { UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakBefore); } }
+    { if (!_selectingElement) { UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE); } }
 
     private void cmbPageBreakBefore_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakBefore);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakBefore);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE);
     }
 
-    private void btnClearPageBreakAfter_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakAfter); }
-    private void btnClearPageBreakBefore_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.pageBreakBefore); }
+    private void btnClearPageBreakAfter_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER); }
+    private void btnClearPageBreakBefore_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_BEFORE); }
     private void cmbStyleFloat_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.styleFloat);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT);
       }
     }
     /// <summary>
@@ -178,30 +178,30 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cssText);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT);
       }
     }
 
     private void cmbStyleFloat_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.styleFloat);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.styleFloat);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT);
     }
 
     private void cmbCssText_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cssText);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cssText);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT);
     }
 
-    private void btnClearStyleFloat_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.styleFloat); }
-    private void btnClearCssText_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.cssText); }
+    private void btnClearStyleFloat_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_STYLE_FLOAT); }
+    private void btnClearCssText_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_CSS_TEXT); }
 
     private void cmbLetterSpacing_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.letterSpacing);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING);
       }
     }
 
@@ -209,7 +209,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.lineHeight);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT);
       }
     }
 
@@ -217,7 +217,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textAlign);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN);
       }
     }
 
@@ -225,7 +225,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecoration);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION);
       }
     }
 
@@ -233,7 +233,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textIndent);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT);
       }
     }
 
@@ -241,7 +241,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textTransform);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM);
       }
     }
 
@@ -249,7 +249,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.verticalAlign);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN);
       }
     }
 
@@ -257,7 +257,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.whiteSpace);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE);
       }
     }
 
@@ -265,73 +265,73 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.wordSpacing);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING);
       }
     }
-    private void btnClearLetterSpacing_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.letterSpacing); }
+    private void btnClearLetterSpacing_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING); }
 
     private void cmbLetterSpacing_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.letterSpacing);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.letterSpacing);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LETTER_SPACING);
     }
 
     private void cmbLineHeight_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.lineHeight);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.lineHeight);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT);
     }
     private void cmbTextAlign_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textAlign);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textAlign);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN);
     }
 
     private void cmbTextDecoration_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecoration);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecoration);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION);
     }
 
     private void cmbTextIndent_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textIndent);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textIndent);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT);
     }
 
     private void cmbTextTransform_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textTransform);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textTransform);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM);
     }
 
     private void cmbVerticalAlign_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.verticalAlign);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.verticalAlign);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN);
     }
 
     private void cmbWhiteSpace_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.whiteSpace);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.whiteSpace);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE);
     }
 
     private void cmbWordSpacing_Leave(object sender, EventArgs e)
     {
-      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.wordSpacing);
-      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.wordSpacing);
+      UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING);
+      AddPropertyToComboIfNecessary(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING);
     }
 
-    private void btnClearTextAlign_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textAlign); }
-    private void btnClearLineHeight_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.lineHeight); }
-    private void btnClearTextDecoration_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecoration); }
+    private void btnClearTextAlign_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_ALIGN); }
+    private void btnClearLineHeight_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_LINE_HEIGHT); }
+    private void btnClearTextDecoration_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION); }
 
-    private void btnClearTextIndent_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textIndent); }
-    private void btnClearTextTransform_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textTransform); }
-    private void btnClearVerticalAlign_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.verticalAlign); }
-    private void btnClearWhiteSpace_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.whiteSpace); }
-    private void btnClearWordSpacing_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.wordSpacing); }
+    private void btnClearTextIndent_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_INDENT); }
+    private void btnClearTextTransform_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_TRANSFORM); }
+    private void btnClearVerticalAlign_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_VERTICAL_ALIGN); }
+    private void btnClearWhiteSpace_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WHITE_SPACE); }
+    private void btnClearWordSpacing_Click(object sender, EventArgs e) { ClearProperty(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_WORD_SPACING); }
 
     /// <summary>
     /// Yes and No for each text-decoration flag go to the same property, so either radio button
@@ -341,7 +341,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationBlink);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_BLINK);
       }
     }
 
@@ -349,7 +349,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationBlink);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_BLINK);
       }
     }
 
@@ -357,7 +357,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationLineThrough);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_LINE_THROUGH);
       }
     }
 
@@ -365,7 +365,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationLineThrough);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_LINE_THROUGH);
       }
     }
 
@@ -373,7 +373,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationNone);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_NONE);
       }
     }
 
@@ -381,7 +381,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationNone);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_NONE);
       }
     }
 
@@ -389,7 +389,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationOverline);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_OVERLINE);
       }
     }
 
@@ -397,7 +397,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationOverline);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_OVERLINE);
       }
     }
 
@@ -405,7 +405,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationUnderline);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_UNDERLINE);
       }
     }
 
@@ -413,7 +413,7 @@ namespace GarmeDor.WebSiteStyler
     {
       if (!_selectingElement)
       {
-        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.textDecorationUnderline);
+        UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT_DECORATION_UNDERLINE);
       }
     }
 
@@ -527,7 +527,7 @@ namespace GarmeDor.WebSiteStyler
         {
           // The font size is written first, while the slider still holds the user's offset.
           // Resetting the slider before this would lose the change.
-          UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.fontSize);
+          UpdatePropertiesBasedOnParameter(ApplicationObjectWrapper.AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_FONT_SIZE_TRACKER_VALUE);
           // The flag is raised around the reset so that setting Value to 0 cannot re-enter the
           // update logic.
           _settingFontSizeTrackValue = true;

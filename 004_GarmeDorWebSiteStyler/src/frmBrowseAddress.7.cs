@@ -5,38 +5,13 @@ using System.Diagnostics;
 using mshtml;
 using System.Xml.Serialization;
 
-using controlObjectWrapper = ApplicationObjectWrapper.ControlObjectWrapper;
-using controlObjectOperations = ApplicationObjectOperations.ControlObjectOperations;
 using appGeneralOperations = GarmeDor.PrimaryProjects.AppGeneralOperations;
-using appTextFileOperations = GarmeDor.PrimaryProjects.AppTextFileOperations;
-using appXmlFileOperations = GarmeDor.PrimaryProjects.AppXmlOperations;
-using appErrorMessageOperations = GarmeDor.PrimaryProjects.AppErrorMessageOperations;
-using appRegistryOperations = GarmeDor.PrimaryProjects.AppRegistryOperations;
-using aplicationParameterOperations = ApplicationPrimaryOperations.ApplicationGeneralParameterOperations;
-using appFileOperations = GarmeDor.PrimaryProjects.AppFileOperations;
-using appXmlOperations = GarmeDor.PrimaryProjects.AppXmlOperations;
-using appDataStructureOperations = GarmeDor.PrimaryProjects.ApplicationDataStructureOperations;
-using appUpdateOperations = GarmeDor.PrimaryProjects.AppUpdateOperations;
 using appCurrentContext = ApplicationGeneral.AppCurrentContext;
 using appGeneralForm = GarmeDor.PrimaryProjects.AppGeneralForm;
 using appError = GarmeDor.PrimaryProjects.AppError;
 using appDefs = ApplicationObjectWrapper.AppDefs;
-using appParameterDataStructure = GarmeDor.PrimaryProjects.AppParameterDataStructure;
 
-using appGeneralOps = ApplicationPrimaryOperations.ApplicationGeneralOperations;
-using appFlickerFreeUpdate = ApplicationPrimaryOperations.ApplicationFlickerFreeUpdate;
-using appGeneralOperatns = GarmeDor.PrimaryProjects.AppGeneralOperations;
-using appFill = GarmeDor.PrimaryProjects.AppFill;
-using appTraceLog = GarmeDor.PrimaryProjects.AppTraceLog;
 
-using upDownWrapper = ApplicationObjectWrapper.UpDownObjectWrapper;
-using controlWrapper = ApplicationObjectWrapper.ControlObjectWrapper;
-using codeMessage = GarmeDor.PrimaryProjects.AppErrorData;
-using listViewWrapper = ApplicationObjectWrapper.ListViewObjectWrapper;
-using listViewItemWrapper = ApplicationObjectWrapper.ListViewItemObjectWrapper;
-using listViewOperations = ApplicationObjectOperations.ControlObjectOperations;
-using stylerStatics = GarmeDor.WebSiteStyler;
-using sourceCodeStatics = GarmeDor.WebSiteStyler.SourceCode;
 
 namespace GarmeDor.WebSiteStyler
 {
@@ -211,7 +186,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void trackerPaddingRight_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_RIGHT);   
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT_TRACKER_VALUE);   
         }
 
         private void trackerPaddingRight_Scroll(object sender, EventArgs e)
@@ -230,62 +205,62 @@ namespace GarmeDor.WebSiteStyler
             TrackBar trackBar = null;
             Label trackerDescriptionLabel = null;
 
-            if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_RIGHT)
+            if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT_TRACKER_VALUE)
             {
                 trackBar = trackerPaddingRight;
                 trackerDescriptionLabel = lblPaddingRightTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_LEFT)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT_TRACKER_VALUE)
             {
                 trackBar = trackerPaddingLeft;
                 trackerDescriptionLabel = lblPaddingLeftTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_TOP)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP_TRACKER_VALUE)
             {
                 trackBar = trackerPaddingTop;
                 trackerDescriptionLabel = lblPaddingTopTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_BOTTOM)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM_TRACKER_VALUE)
             {
                 trackBar = trackerPaddingBottom;
                 trackerDescriptionLabel = lblPaddingBottomTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_RIGHT)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT_TRACKER_VALUE)
             {
                 trackBar = trackerMarginRight;
                 trackerDescriptionLabel = lblMarginRightTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_LEFT)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT_TRACKER_VALUE)
             {
                 trackBar = trackerMarginLeft;
                 trackerDescriptionLabel = lblMarginLeftTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_TOP)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP_TRACKER_VALUE)
             {
                 trackBar = trackerMarginTop;
                 trackerDescriptionLabel = lblMarginTopTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_BOTTOM)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM_TRACKER_VALUE)
             {
                 trackBar = trackerMarginBottom;
                 trackerDescriptionLabel = lblMarginBottomTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_RIGHT)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE)
             {
                 trackBar = trackerBorderRight;
                 trackerDescriptionLabel = lblBorderRightTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_LEFT)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE)
             {
                 trackBar = trackerBorderLeft;
                 trackerDescriptionLabel = lblBorderLeftTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_TOP)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE)
             {
                 trackBar = trackerBorderTop;
                 trackerDescriptionLabel = lblBorderTopTrackerValue;
             }
-            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_BOTTOM)
+            else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE)
             {
                 trackBar = trackerBorderBottom;
                 trackerDescriptionLabel = lblBorderBottomTrackerValue;
@@ -315,7 +290,7 @@ namespace GarmeDor.WebSiteStyler
                         // After the change, the matching combo and the summary label are refreshed
                         // from the element's style. Each read is checked for null first, because
                         // the style may not report the property.
-                        if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_RIGHT)
+                        if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT_TRACKER_VALUE)
                         {
                             if (domElement.style.paddingRight != null)
                             {
@@ -326,7 +301,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_LEFT)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT_TRACKER_VALUE)
                         {
                             if (domElement.style.paddingLeft != null)
                             {
@@ -337,7 +312,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_TOP)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP_TRACKER_VALUE)
                         {
                             if (domElement.style.paddingTop != null)
                             {
@@ -348,7 +323,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_BOTTOM)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM_TRACKER_VALUE)
                         {
                             if (domElement.style.paddingBottom != null)
                             {
@@ -360,7 +335,7 @@ namespace GarmeDor.WebSiteStyler
                             }
                         }
 
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_RIGHT)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT_TRACKER_VALUE)
                         {
                             if (domElement.style.marginRight != null)
                             {
@@ -371,7 +346,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_LEFT)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT_TRACKER_VALUE)
                         {
                             if (domElement.style.marginLeft != null)
                             {
@@ -382,7 +357,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_TOP)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP_TRACKER_VALUE)
                         {
                             if (domElement.style.marginTop != null)
                             {
@@ -393,7 +368,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_BOTTOM)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM_TRACKER_VALUE)
                         {
                             if (domElement.style.marginBottom != null)
                             {
@@ -405,7 +380,7 @@ namespace GarmeDor.WebSiteStyler
                             }
                         }
 
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_RIGHT)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE)
                         {
                             if (domElement.style.marginRight != null)
                             {
@@ -416,7 +391,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_LEFT)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE)
                         {
                             if (domElement.style.marginLeft != null)
                             {
@@ -427,7 +402,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_TOP)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE)
                         {
                             if (domElement.style.marginTop != null)
                             {
@@ -438,7 +413,7 @@ namespace GarmeDor.WebSiteStyler
                                 }
                             }
                         }
-                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_BOTTOM)
+                        else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE)
                         {
                             if (domElement.style.marginBottom != null)
                             {
@@ -465,7 +440,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void trackerPaddingTop_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_TOP);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP_TRACKER_VALUE);
         }
 
         private void trackerPaddingTop_Scroll(object sender, EventArgs e)
@@ -475,32 +450,32 @@ namespace GarmeDor.WebSiteStyler
 
         private void trackerPaddingLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_LEFT);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT_TRACKER_VALUE);
         }
 
         private void trackerPaddingBottom_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.PADDING_MARGIN_BOTTOM);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM_TRACKER_VALUE);
         }
 
         private void trackerMarginRight_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_RIGHT);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT_TRACKER_VALUE);
         }
 
         private void trackerMarginTop_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_TOP);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP_TRACKER_VALUE);
         }
 
         private void trackerMarginLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_LEFT);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT_TRACKER_VALUE);
         }
 
         private void trackerMarginBottom_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.MARGIN_MARGIN_BOTTOM);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM_TRACKER_VALUE);
         }
 
         private void trackerPaddingLeft_Scroll(object sender, EventArgs e)
@@ -741,22 +716,22 @@ namespace GarmeDor.WebSiteStyler
 
         private void trackerBorderRight_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_RIGHT);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE);
         }
 
         private void trackerBorderLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_LEFT);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE);
         }
 
         private void trackerBorderTop_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_TOP);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE);
         }
 
         private void trackerBorderBottom_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER_BOTTOM);
+            TrackerMouseUpGeneralHandler(webProperty: appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE);
         }
 
         private void trackerBorderRight_Scroll(object sender, EventArgs e)
@@ -788,7 +763,7 @@ namespace GarmeDor.WebSiteStyler
         {
             if (!_selectingElement)
             {
-                UpdatePropertiesBasedOnParameter(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER);
+                UpdatePropertiesBasedOnParameter(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER);
             }
         }
 
@@ -799,8 +774,8 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void cmbBorderBorder_Leave(object sender, EventArgs e)
         {
-            UpdatePropertiesBasedOnParameter(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER);
-            AddPropertyToComboIfNecessary(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.BORDER_BORDER);
+            UpdatePropertiesBasedOnParameter(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER);
+            AddPropertyToComboIfNecessary(appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER);
         }
 
         public void ShowHideSetColorPanel()
@@ -864,9 +839,9 @@ namespace GarmeDor.WebSiteStyler
                         // upper-case names to match.
                         if (appCurrentContext.GetInstance().AllowedTagListForArranging.Contains(elementNode.TagName.ToUpper()))
                         {
-                            if (arrangeElements == appDefs.ARRANGE_ELEMENTS.ALL_CORNER)
+                            if (arrangeElements == appDefs.ARRANGE_ELEMENTS.ALL_IN_CORNER)
                             {
-                                // ALL_CORNER stacks every element at 0,0.
+                                // ALL_IN_CORNER stacks every element at 0,0.
                                 left = 0;
                                 top = 0;
                             }
@@ -876,9 +851,9 @@ namespace GarmeDor.WebSiteStyler
                                 // the clamp below turns it into 0.
                                 top += appCurrentContext.GetInstance().SelectArrangeDistanceY;
                             }
-                            else if (arrangeElements == appDefs.ARRANGE_ELEMENTS.TOP_LEFT_RIGHT_BOTTOM)
+                            else if (arrangeElements == appDefs.ARRANGE_ELEMENTS.LEFT_TO_RIGHT)
                             {
-                                // TOP_LEFT_RIGHT_BOTTOM fills rows from left to right and wraps
+                                // LEFT_TO_RIGHT fills rows from left to right and wraps
                                 // once left passes 1024. With an X distance of 300, the first row
                                 // gets 0, 300, 600 and 900. The next element would be at 1200, so
                                 // it wraps to left 10 and moves down one Y distance. Later rows
@@ -890,9 +865,9 @@ namespace GarmeDor.WebSiteStyler
                                     top += appCurrentContext.GetInstance().SelectArrangeDistanceY;
                                 }
                             }
-                            else if (arrangeElements == appDefs.ARRANGE_ELEMENTS.INNER)
+                            else if (arrangeElements == appDefs.ARRANGE_ELEMENTS.XYDISTANCE)
                             {
-                                // INNER puts every element on the same configured point.
+                                // XYDISTANCE puts every element on the same configured point.
                                 left = appCurrentContext.GetInstance().InnerPointX;
                                 top = appCurrentContext.GetInstance().InnerPointY;
                             }
@@ -951,12 +926,12 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnArrangeTopLeftRightBottom_Click(object sender, EventArgs e)
         {
-            ArrangeElements(arrangeElements: appDefs.ARRANGE_ELEMENTS.TOP_LEFT_RIGHT_BOTTOM);
+            ArrangeElements(arrangeElements: appDefs.ARRANGE_ELEMENTS.LEFT_TO_RIGHT);
         }
 
         private void btnArrangeAllCorner_Click(object sender, EventArgs e)
         {
-            ArrangeElements(arrangeElements: appDefs.ARRANGE_ELEMENTS.ALL_CORNER);
+            ArrangeElements(arrangeElements: appDefs.ARRANGE_ELEMENTS.ALL_IN_CORNER);
         }
     }
 }

@@ -8,7 +8,6 @@ using ApplicationObjectOperations;
 using ApplicationObjectWrapper;
 using mshtml;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryProjects.Operations;
 
 namespace GarmeDor.WebSiteStyler
 {
@@ -19,7 +18,7 @@ namespace GarmeDor.WebSiteStyler
         /// </summary>
         private void btnArrangeAllXYDistance_Click(object sender, System.EventArgs e)
         {
-            ArrangeElements(AppDefs.ARRANGE_ELEMENTS.ARRANGE_ELEMENTS_BY_X_ONLY_OR_Y_ONLY_OR_BOTH_XY_DISTANCE);
+            ArrangeElements(AppDefs.ARRANGE_ELEMENTS.XYDISTANCE);
         }
 
         private void chkPositionChangeAllowed_CheckedChanged(object sender, EventArgs e)
@@ -188,7 +187,7 @@ namespace GarmeDor.WebSiteStyler
 
         private void btnClearTextTextbox_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTBOX_TEXT);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT);
         }
 
         private void richTextTextbox_KeyPress(object sender, KeyPressEventArgs e)
@@ -202,7 +201,7 @@ namespace GarmeDor.WebSiteStyler
             // does not write its text back into the page.
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.TEXTBOX_TEXT);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT);
             }
         }
 
@@ -211,14 +210,14 @@ namespace GarmeDor.WebSiteStyler
             // Same guard as the text box: markup is pushed to the element only for user edits.
             if (_selectingElement == false)
             {
-                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.INNER_HTML);
+                UpdatePropertiesBasedOnParameter(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_INNER_HTML);
             }
         }
 
         
         private void btnTextInnerHtmlArea_Click(object sender, EventArgs e)
         {
-            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.INNER_HTML);
+            ClearProperty(AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_INNER_HTML);
         }
 
         #region Windows Form Designer generated code

@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 
 using GarmeDor.PrimaryProjects;
-using ApplicationPrimaryWrapper;
-using ApplicationPrimaryOperations;
 using ApplicationObjectWrapper;
 
 namespace GarmeDor.WebSiteStyler {

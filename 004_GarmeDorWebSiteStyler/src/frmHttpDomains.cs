@@ -1712,14 +1712,14 @@ namespace GarmeDor.WebSiteStyler
 
                 if (this.rdoPatternType_User.Checked)
                 {
-                    objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.SEARCH_PATTERN_USER;
+                    objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.USER_SPECIFIC_REGEX_PATERN;
                     // A user pattern is stored as typed with no checks; empty text still adds a
                     // row, which parsing later skips.
                     objSearchPattern.PatternResult = this.txtEnterSpecifcPatternHere.Text;
                 }
                 else
                 {
-                    objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.SEARCH_PATTERN_WIZARD;
+                    objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.WIZARD_DEFINED_PATTERN;
 
                     // Number of domains...
                     GarmeDor.PrimaryProjects.AppGenericObject objGenericObject =
@@ -1746,7 +1746,7 @@ namespace GarmeDor.WebSiteStyler
 
                     if (this.rdoExtensionByCharacters.Checked)
                     {
-                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.EXTENSION_PATTERN_BYLENGT;
+                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.CHARACTER_COUNT_EXTENSION;
 
                         // Preview and pattern are built from the same three inputs so the row
                         // shows the shape that will be searched.
@@ -1764,7 +1764,7 @@ namespace GarmeDor.WebSiteStyler
                     }
                     else if (this.rdoExtensionBySpecifying.Checked)
                     {
-                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.EXTENSION_PATTERN_SPECIFIC;
+                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.SPECIFIC_EXTENSION;
                         
                         PreviewString = GeneratePreview(
                             iUserSelectedDomainCount,
@@ -1828,7 +1828,7 @@ namespace GarmeDor.WebSiteStyler
                 string PreviewResult = string.Empty;
                 string PatternResult = string.Empty;
 
-                if (pattern.PatternType == ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.SEARCH_PATTERN_USER)
+                if (pattern.PatternType == ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.USER_SPECIFIC_REGEX_PATERN)
                 {
                     // User patterns fill only the Pattern column; domain, extension and preview
                     // cells stay empty.
@@ -1837,7 +1837,7 @@ namespace GarmeDor.WebSiteStyler
                     PreviewResult = string.Empty;
                     PatternResult = pattern.PatternResult;
                 }
-                else if (pattern.PatternType == ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.SEARCH_PATTERN_WIZARD)
+                else if (pattern.PatternType == ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.WIZARD_DEFINED_PATTERN)
                 {
                     // For default patterns ExtensionCount is the extension's length, so "com"
                     // shows 3 here.
@@ -2462,8 +2462,8 @@ namespace GarmeDor.WebSiteStyler
                             new ApplicationObjectWrapper.AppWebSearchPattern();
 
                         // Number of domains...
-                        objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.SEARCH_PATTERN_WIZARD;
-                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.EXTENSION_PATTERN_SPECIFIC;
+                        objSearchPattern.PatternType = ApplicationObjectWrapper.AppDefs.SEARCH_PATTERN_TYPE.WIZARD_DEFINED_PATTERN;
+                        objSearchPattern.ExtensionType = ApplicationObjectWrapper.AppDefs.EXTENSION_TYPE.SPECIFIC_EXTENSION;
                         objSearchPattern.DomainCount = i;
 
                         objSearchPattern.SpecificExtension = myExtension;

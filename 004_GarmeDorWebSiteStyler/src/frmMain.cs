@@ -34,6 +34,8 @@ namespace GarmeDor.WebSiteStyler
         public DelegateThreadResponseCheckVersion _dlgDelegateCheckVersion;
         public DelegatePerformMouseActivity _dlgDelegatePerformMouseActivity;
         bool _bEnableKeyActions = true;
+        bool _bShownOnce = false;
+        bool _bActivatedOnce = false;
         #endregion
 
         #region Resizing
@@ -936,7 +938,7 @@ namespace GarmeDor.WebSiteStyler
 
         #region Menu Function
 
-        private void minimizedToolStripMenuItem_Click(object sender, EventArgs e)
+        internal void minimizedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //Settings On Context
             try
@@ -959,7 +961,7 @@ namespace GarmeDor.WebSiteStyler
             }
         }
 
-        private void maximizedToolStripMenuItem_Click(object sender, EventArgs e)
+        internal void maximizedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //Settings On Context
 

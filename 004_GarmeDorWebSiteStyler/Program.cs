@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+
+using ApplicationGeneral;
+using GarmeDor.PrimaryProjects;
+
+namespace GarmeDor.WebSiteStyler
+{
+    static class Program
+    {
+        /// <summary>
+        /// The Main Entry Point Of The Application
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            //The Settings Files Live In The Program's Folder
+            AppPrimaryCurrentContext.GetInstance().WorkingFolder = Application.StartupPath;
+            //Default Domain Endings For The Parser
+            AppCurrentContext.GetInstance().InitializeCurrentContext();
+
+            frmMain mainForm = new frmMain();
+            if (!mainForm.InitializeForm())
+            {
+                mainForm.Error.HandleError(true, false);
+                return;
+            }
+
+            //The Version Check Answers Through The Main Window, So It Starts Once The Window Is Shown
+            if (AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion)
+                mainForm.Shown += delegate { mainForm.StartVersionCheck(string.Empty); };
+
+            Application.Run(mainForm);
+        }
+    }
+}
