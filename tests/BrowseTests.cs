@@ -41,6 +41,8 @@ namespace GarmeDor.WebSiteStyler.Tests
             AppPrimaryCurrentContext.GetInstance().PrimaryA = string.Empty;
             frmBrowseAddress browser = new frmBrowseAddress();
             Assert.True(browser.InitializeForm());
+            // Buttons take clicks only when they can be seen
+            browser.Show();
             return browser;
         }
 

@@ -17,8 +17,9 @@ namespace GarmeDor.WebSiteStyler
     {
         /// <summary>
         /// This is shared by all calls. GetColorFromObject sets ErrorNumber to 1 on any colour it
-        /// does not read as hex or as a colour name. Callers replace it with a fresh AppError before each colour call
-        /// and read it straight after, so an older failure never blocks a later colour.
+        /// does not read as hex or as a colour name. Callers replace it with a fresh AppError
+        /// before each colour call and read it straight after, so an older failure never blocks a
+        /// later colour.
         /// </summary>
         private static AppError error = new AppError();
 
