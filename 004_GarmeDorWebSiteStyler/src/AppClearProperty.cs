@@ -339,6 +339,12 @@ namespace GarmeDor.WebSiteStyler
                     hoveredElement.style.zIndex = string.Empty;
 
                 }
+                else if (webPropertyToClear == WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION)
+                {
+                    // clear the position attribute
+                    ((IHTMLStyle2)hoveredElement.style).position = string.Empty;
+
+                }
                 else if (webPropertyToClear == WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER)
                 {
                     // clear the pageBreakAfter attribute

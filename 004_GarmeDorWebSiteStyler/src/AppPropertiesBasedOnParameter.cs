@@ -292,6 +292,10 @@ namespace GarmeDor.WebSiteStyler
                         // is rejected by the browser and ignored through the outer catch.
                         myIHTMLElement.style.zIndex = browserAddress.cmbZIndex.Text;
                     }
+                    else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_POSITION)
+                    {
+                        ((IHTMLStyle2)myIHTMLElement.style).position = browserAddress.cmbPosition.Text;
+                    }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PAGE_BREAK_AFTER)
                     {
                         myIHTMLElement.style.pageBreakAfter = browserAddress.cmbPageBreakAfter.Text;
