@@ -102,9 +102,13 @@ namespace GarmeDor.WebSiteStyler
                 }
                 primaryContext.SettingsApplicationStartMode = primaryContext.ApplicationStartMode.ToString();
 
-                //Layout Settings
-                context.Big_Icons_Or_Small_Icons = ReadBool(layoutSettings, AppDefs.LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS, context.Big_Icons_Or_Small_Icons);
-                primaryContext.ToolTipsActivated = ReadBool(layoutSettings, AppDefs.LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED, primaryContext.ToolTipsActivated);
+                //Layout Settings: the main window writes them when it closes, so once it runs its
+                //own state is newer than the file and is kept
+                if (_frmMain == null || !_frmMain.InitializationComplete)
+                {
+                    context.Big_Icons_Or_Small_Icons = ReadBool(layoutSettings, AppDefs.LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS, context.Big_Icons_Or_Small_Icons);
+                    primaryContext.ToolTipsActivated = ReadBool(layoutSettings, AppDefs.LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED, primaryContext.ToolTipsActivated);
+                }
 
                 //Web Page Settings
                 if (webPageSettings.ContainsKey(AppDefs.WEB_PAGE_SETTING_POSITIONING_STYLE))
@@ -453,7 +457,7 @@ namespace GarmeDor.WebSiteStyler
 
         /// <summary>
         /// Plays the row's WAV file, or the system's default sound when the row has none. A file
-        /// that cannot be played is only logged.
+        /// that cannot be played is reported with the reason and the path.
         /// </summary>
         private void PlayAudioFile(TextBox box)
         {
@@ -469,7 +473,8 @@ namespace GarmeDor.WebSiteStyler
             }
             catch (Exception ex)
             {
-                new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE, box.Text, ex.StackTrace + " " + ex.Message, ex.Message).HandleError(false);
+                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE, box.Text, ex.StackTrace + " " + ex.Message, ex.Message);
+                error.HandleError(true, false);
             }
         }
 
