@@ -29,9 +29,9 @@ namespace GarmeDor.WebSiteStyler
                 return;
             }
 
-            //The Version Check Answers Through The Main Window, So It Starts Once The Window Is Shown
+            //The Version Check Answers Through The Main Window, So It Starts Once The Window Is Loaded
             if (AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion)
-                mainForm.Shown += delegate { mainForm.StartVersionCheck(string.Empty); };
+                mainForm.Load += delegate { mainForm.StartVersionCheck(string.Empty); };
 
             Application.Run(mainForm);
         }
