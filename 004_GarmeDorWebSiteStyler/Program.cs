@@ -17,8 +17,6 @@ namespace GarmeDor.WebSiteStyler
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            //The Settings Files Live In The Program's Folder
-            AppPrimaryCurrentContext.GetInstance().WorkingFolder = Application.StartupPath;
             //Default Domain Endings For The Parser
             AppCurrentContext.GetInstance().InitializeCurrentContext();
 

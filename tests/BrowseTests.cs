@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
@@ -14,26 +10,10 @@ namespace GarmeDor.WebSiteStyler.Tests
 {
     /// <summary>
     /// The Browser tab (frmBrowseAddress) without a page: its controls as laid out and joined,
-    /// the helpers that read style values into it, and its colour controls
+    /// the helpers that read style values into it, its colour controls and its embedded controller
     /// </summary>
     public class BrowseTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>
-        /// Calls a protected event raiser (OnScroll, OnMouseDown) as the control's own input would
-        /// </summary>
-        private static void Raise(object control, string method, EventArgs e)
-        {
-            Type type = control.GetType();
-            while (type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null) == null)
-                type = type.BaseType;
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-        }
-
         private static frmBrowseAddress NewBrowserTab()
         {
             // As the program's start leaves the contexts in trial mode
@@ -65,31 +45,21 @@ namespace GarmeDor.WebSiteStyler.Tests
         }
 
         [Fact]
-        public void ColorHandlerConvertsRgbToHsvAndBack()
-        {
-            ColorHandler.HSV hsv = ColorHandler.RGBtoHSV(new ColorHandler.RGB(200, 100, 50));
-            Assert.Equal(20, hsv.Hue);
-            Assert.Equal(200, hsv.Value);
-            ColorHandler.RGB rgb = ColorHandler.HSVtoRGB(hsv);
-            Assert.Equal(new[] { 200, 100, 50 }, new[] { rgb.Red, rgb.Green, rgb.Blue });
-        }
-
-        [Fact]
         public void ZoomSliderAndMenuSetTheBrowserZoom()
         {
             using (frmBrowseAddress browser = NewBrowserTab())
             {
-                TrackBar zoom = Find<TrackBar>(browser, "trackBarZoom");
-                MyBrowser page = Find<MyBrowser>(browser, "webBroser1");
+                TrackBar zoom = UserActions.Find<TrackBar>(browser, "trackBarZoom");
+                MyBrowser page = UserActions.Find<MyBrowser>(browser, "webBroser1");
                 zoom.Value = 250;
-                Raise(zoom, "OnScroll", EventArgs.Empty);
+                UserActions.Raise(zoom, "OnScroll", EventArgs.Empty);
                 Assert.Equal(250, page.GetZoom());
-                Assert.Equal("250%", Find<Label>(browser, "lblBrowserZoomValue").Text);
+                Assert.Equal("250%", UserActions.Find<Label>(browser, "lblBrowserZoomValue").Text);
 
                 zoom.ContextMenuStrip.Items["setZoom100ToolStripMenuItem"].PerformClick();
                 Assert.Equal(100, zoom.Value);
                 Assert.Equal(100, page.GetZoom());
-                Assert.Equal("100%", Find<Label>(browser, "lblBrowserZoomValue").Text);
+                Assert.Equal("100%", UserActions.Find<Label>(browser, "lblBrowserZoomValue").Text);
             }
         }
 
@@ -98,12 +68,12 @@ namespace GarmeDor.WebSiteStyler.Tests
         {
             using (frmBrowseAddress browser = NewBrowserTab())
             {
-                CheckBox followLinks = Find<CheckBox>(browser, "chkFollowLinks");
-                CheckBox positionChange = Find<CheckBox>(browser, "chkPositionChangeAllowed");
+                CheckBox followLinks = UserActions.Find<CheckBox>(browser, "chkFollowLinks");
+                CheckBox positionChange = UserActions.Find<CheckBox>(browser, "chkPositionChangeAllowed");
                 Assert.True(followLinks.Checked);
                 Assert.False(browser.PositionChangeAllowed);
 
-                Find<Button>(browser, "btnSwitchPositionAndFollowLinks").PerformClick();
+                UserActions.Find<Button>(browser, "btnSwitchPositionAndFollowLinks").PerformClick();
                 Assert.False(followLinks.Checked);
                 Assert.Equal(25, followLinks.ImageIndex);
                 Assert.True(browser.PositionChangeAllowed);
@@ -116,10 +86,10 @@ namespace GarmeDor.WebSiteStyler.Tests
         {
             using (frmBrowseAddress browser = NewBrowserTab())
             {
-                ucColorWheelPicker wheel = Find<ucColorWheelPicker>(browser, "ucColorWheelPicker1");
-                Control controller = Find<Control>(Find<Panel>(browser, "pnlElementController"), "ucDraggable1");
+                ucColorWheelPicker wheel = UserActions.Find<ucColorWheelPicker>(browser, "ucColorWheelPicker1");
+                Control controller = UserActions.Find<Control>(UserActions.Find<Panel>(browser, "pnlElementController"), "ucDraggable1");
                 // "Controller Color" is the option checked at start; a click left of the wheel's centre picks a cyan
-                Raise(wheel, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 45, 0));
+                UserActions.Raise(wheel, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 45, 0));
                 Assert.Equal(wheel.Color.ToArgb(), controller.BackColor.ToArgb());
                 Assert.True(wheel.Color.G > 200 && wheel.Color.B > 200 && wheel.Color.R < 150);
             }
@@ -136,34 +106,29 @@ namespace GarmeDor.WebSiteStyler.Tests
         }
 
         [Fact]
-        public void GatherDomainsButtonOpensAParserTabForTheAddress()
+        public void ControllerReportsWhereItIsDraggedAndTakesTheShapeChosen()
         {
-            string page = Path.Combine(Path.GetTempPath(), "BrowseTests_" + Guid.NewGuid().ToString("N") + ".html");
-            File.WriteAllText(page, "<p>see www.example.com</p>");
-            try
+            using (frmBrowseAddress browser = NewBrowserTab())
             {
-                using (frmMain main = new frmMain())
-                using (frmBrowseAddress browser = NewBrowserTab())
-                {
-                    main.Show();
-                    browser.MainForm = main;
-                    Find<ComboBox>(browser, "cmbAddress").Text = page;
-                    Find<Button>(browser, "btnGatherDomains").PerformClick();
+                frmControlElementPosition controller = (frmControlElementPosition)UserActions.Find<Panel>(browser, "pnlElementController").Controls[0];
+                Point reported = Point.Empty;
+                controller.PositionChangedEvent += delegate (object sender, Point point) { reported = point; };
+                Control draggable = UserActions.Find<Control>(controller, "ucDraggable1");
+                Point start = draggable.Location;
 
-                    frmHttpDomains parser = Find<frmHttpDomains>(main, "frmHttpDomains");
-                    ListView results = Find<ListView>(parser, "lstParsingResults");
-                    DateTime end = DateTime.Now.AddSeconds(30);
-                    while (results.Items.Count == 0 && DateTime.Now < end)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(10);
-                    }
-                    Assert.Equal(page, results.Items[0].SubItems[2].Text);
-                }
-            }
-            finally
-            {
-                File.Delete(page);
+                UserActions.Raise(draggable, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                UserActions.Raise(draggable, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));
+                UserActions.Raise(draggable, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 30, 25, 0));
+                Assert.Equal(new Point(start.X + 20, start.Y + 15), draggable.Location);
+                Assert.Equal(draggable.Location, reported);
+
+                ToolStripItemCollection shapes = draggable.ContextMenuStrip.Items;
+                shapes["mnuCircleToolStripMenuItem"].PerformClick();
+                Assert.True(draggable.Region.IsVisible(draggable.Width / 2, draggable.Height / 2));
+                Assert.False(draggable.Region.IsVisible(2, 2));
+                shapes["triangleDownToolStripMenuItem"].PerformClick();
+                Assert.True(draggable.Region.IsVisible(draggable.Width / 2, 5));
+                Assert.False(draggable.Region.IsVisible(5, draggable.Height - 5));
             }
         }
     }

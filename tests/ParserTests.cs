@@ -28,14 +28,9 @@ namespace GarmeDor.WebSiteStyler.Tests
             AppPrimaryCurrentContext.GetInstance().PrimaryA = string.Empty;
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static List<string> Names(Control form)
         {
-            return Find<ListBox>(form, "lstGatheredDomainNames").Items.Cast<object>().Select(o => o.ToString()).ToList();
+            return UserActions.Find<ListBox>(form, "lstGatheredDomainNames").Items.Cast<object>().Select(o => o.ToString()).ToList();
         }
 
         /// <summary>
@@ -66,13 +61,16 @@ namespace GarmeDor.WebSiteStyler.Tests
             string page = TempFile("<p>Visit <a href=\"http://www.example.com/\">us</a> or shop.test.org today; plain words only.</p>");
             try
             {
-                using (frmMain main = new frmMain())
+                using (frmMain main = UserActions.StartMainWindow())
                 {
                     main.Show();
-                    main.AddNewGatherDomainsTab(new List<string> { page });
+                    // The Browser tab's Gather Domain Names opens the Parser tab for its address
+                    Control browser = UserActions.Find<TabControl>(main, "tabMain").TabPages[0].Controls[0];
+                    UserActions.Find<ComboBox>(browser, "cmbAddress").Text = page;
+                    UserActions.Find<Button>(browser, "btnGatherDomains").PerformClick();
 
-                    frmHttpDomains parser = Find<frmHttpDomains>(main, "frmHttpDomains");
-                    ListView results = Find<ListView>(parser, "lstParsingResults");
+                    frmHttpDomains parser = UserActions.Find<frmHttpDomains>(main, "frmHttpDomains");
+                    ListView results = UserActions.Find<ListView>(parser, "lstParsingResults");
                     PumpUntil(() => results.Items.Count == 1);
 
                     // The default patterns (1 to 3 domains for each default ending) find these
@@ -81,11 +79,11 @@ namespace GarmeDor.WebSiteStyler.Tests
                     Assert.Equal("FILE", row.SubItems[1].Text);
                     Assert.Equal(page, row.SubItems[2].Text);
                     Assert.Equal(4, row.ImageIndex);
-                    Assert.Equal("Processes: 0", Find<Label>(parser, "lblThreadCount").Text);
+                    Assert.Equal("Processes: 0", UserActions.Find<Label>(parser, "lblThreadCount").Text);
 
                     TabPage tab = parser.MyTabPage;
                     ((TabControl)tab.Parent).SelectedTab = tab;
-                    Find<Button>(parser, "btnCloseTab").PerformClick();
+                    UserActions.Find<Button>(parser, "btnCloseTab").PerformClick();
                     Assert.Null(tab.Parent);
                 }
             }
@@ -104,14 +102,14 @@ namespace GarmeDor.WebSiteStyler.Tests
                 Assert.True(parser.InitializeForm());
                 parser.Show();
 
-                Find<ComboBox>(parser, "cmbSelectDomainNames").SelectedIndex = 1;
-                Find<RadioButton>(parser, "rdoExtensionBySpecifying").Checked = true;
-                Find<TextBox>(parser, "txtDefineSpecificExtension").Text = "com";
-                Assert.Equal("domain1.domain2.com", Find<TextBox>(parser, "txtSearchForDomainsPreview").Text);
+                UserActions.Find<ComboBox>(parser, "cmbSelectDomainNames").SelectedIndex = 1;
+                UserActions.Find<RadioButton>(parser, "rdoExtensionBySpecifying").Checked = true;
+                UserActions.Find<TextBox>(parser, "txtDefineSpecificExtension").Text = "com";
+                Assert.Equal("domain1.domain2.com", UserActions.Find<TextBox>(parser, "txtSearchForDomainsPreview").Text);
 
-                ListView patterns = Find<ListView>(parser, "lstPatterns");
+                ListView patterns = UserActions.Find<ListView>(parser, "lstPatterns");
                 int count = patterns.Items.Count;
-                Find<Button>(parser, "btnAddPatterns").PerformClick();
+                UserActions.Find<Button>(parser, "btnAddPatterns").PerformClick();
                 Assert.Equal(count + 1, patterns.Items.Count);
                 ListViewItem row = patterns.Items[count];
                 Assert.Equal("domain1.domain2.com", row.SubItems[3].Text);
@@ -146,7 +144,7 @@ namespace GarmeDor.WebSiteStyler.Tests
                     thread.IsBackground = true;
                     thread.Start();
 
-                    ListView results = Find<ListView>(parser, "lstParsingResults");
+                    ListView results = UserActions.Find<ListView>(parser, "lstParsingResults");
                     PumpUntil(() => results.Items.Count == 1);
 
                     List<string> names = Names(parser);
@@ -175,23 +173,74 @@ namespace GarmeDor.WebSiteStyler.Tests
                 {
                     Assert.True(parser.InitializeForm());
                     parser.Show();
-                    Find<RadioButton>(parser, "rdoPatternType_User").Checked = true;
-                    Find<TextBox>(parser, "txtEnterSpecifcPatternHere").Text = @"mailto:(\S+)@(\S+\.\S+)";
-                    Find<Button>(parser, "btnAddPatterns").PerformClick();
+                    UserActions.Find<RadioButton>(parser, "rdoPatternType_User").Checked = true;
+                    UserActions.Find<TextBox>(parser, "txtEnterSpecifcPatternHere").Text = @"mailto:(\S+)@(\S+\.\S+)";
+                    UserActions.Find<Button>(parser, "btnAddPatterns").PerformClick();
 
                     // What Export Patterns and Load Patterns do with the chosen file
-                    List<AppWebSearchPattern> exported = Find<ListView>(parser, "lstPatterns").Items.Cast<ListViewItem>()
+                    List<AppWebSearchPattern> exported = UserActions.Find<ListView>(parser, "lstPatterns").Items.Cast<ListViewItem>()
                         .Select(item => (AppWebSearchPattern)item.Tag).ToList();
                     Assert.True(new AppXMLSerializeOperations().XMLSerializeSearchPatterns(file, exported));
                     foreach (AppWebSearchPattern pattern in new AppXMLSerializeOperations().XMLDeserializeSearchPatterns(file))
                         Assert.True(loaded.AddSearchPattern(pattern));
 
-                    Func<frmHttpDomains, List<string>> rows = form => Find<ListView>(form, "lstPatterns").Items.Cast<ListViewItem>()
+                    Func<frmHttpDomains, List<string>> rows = form => UserActions.Find<ListView>(form, "lstPatterns").Items.Cast<ListViewItem>()
                         .Select(item => string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToList();
                     Assert.Equal(rows(parser), rows(loaded));
                     Assert.Equal("||||mailto:(\\S+)@(\\S+\\.\\S+)", rows(loaded).Last());
                     Assert.StartsWith("|1|3|domain1.com|", rows(loaded).First());
                 }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void NamesListIsExportedToAFileAndLoadedBack()
+        {
+            TrialWithDefaultExtensions();
+            string page = TempFile("abc.com mysite.org longername.com");
+            string file = TempFile(string.Empty);
+            try
+            {
+                using (frmMain main = UserActions.StartMainWindow())
+                {
+                    main.Show();
+                    main.AddNewGatherDomainsTab(new List<string> { page });
+                    frmHttpDomains parser = UserActions.Find<frmHttpDomains>(main, "frmHttpDomains");
+                    PumpUntil(() => UserActions.Find<ListView>(parser, "lstParsingResults").Items.Count == 1);
+                    Assert.Contains("longername.com", Names(parser));
+                    UserActions.Find<TabControl>(main, "tabMain").SelectedTab = parser.MyTabPage;
+
+                    // The trial warning is answered, then the file chosen
+                    UserActions.Answering(UserActions.Find<Button>(parser, "btnExportDomainNames").PerformClick, form => UserActions.ChooseFile(form, file));
+                    UserActions.Find<ListBox>(parser, "lstGatheredDomainNames").Items.Clear();
+                    UserActions.Answering(UserActions.Find<Button>(parser, "btnLoadDomainNames").PerformClick, form => UserActions.ChooseFile(form, file));
+                    // The trial leaves out names of more than 10 characters
+                    Assert.Equal(new[] { "abc.com", "mysite.org" }, Names(parser).Distinct());
+                }
+            }
+            finally
+            {
+                File.Delete(page);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void PatternFilesThatCannotBeReadAreToldApart()
+        {
+            string file = TempFile("<notPatterns/>");
+            try
+            {
+                AppXMLSerializeOperations operations = new AppXMLSerializeOperations();
+                Assert.Null(operations.XMLDeserializeSearchPatterns(file));
+                Assert.Equal(AppDefs.ERROR_OPERATIONS_COULD_NOT_DESERIALIZE_SEARCH_PATTERNS, operations.Error.ErrorNumber);
+
+                Assert.Null(operations.XMLDeserializeSearchPatterns(file + ".missing"));
+                Assert.Equal(AppDefs.ERROR_OPERATIONS_COULD_ACCESS_FILE_FOR_DESERIALIZATION, operations.Error.ErrorNumber);
             }
             finally
             {

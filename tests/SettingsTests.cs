@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using ApplicationGeneral;
+using ApplicationObjectOperations;
 using ApplicationObjectWrapper;
 using GarmeDor.PrimaryProjects;
 using Xunit;
@@ -139,6 +140,34 @@ namespace GarmeDor.WebSiteStyler.Tests
             {
                 Assert.False(settings.InitializeForm());
                 Assert.Equal(AppDefs.ERROR_GUI_COULD_NOT_RETRIEVE_KEY_SETTINGS_FROM_FILE_LINE, settings.Error.ErrorNumber);
+            }
+        }
+
+        [Fact]
+        public void SettingsWriterHandsOnTheFileErrorWhenTheFolderIsMissing()
+        {
+            AppPrimaryCurrentContext.GetInstance().WorkingFolder = Path.Combine(_folder, "missing");
+            AppSettingsOperations operations = new AppSettingsOperations();
+            Assert.False(operations.SaveWebPageSettings());
+            Assert.Equal(AppPrimaryDefs.ERROR_OPERATIONS_COULD_NOT_CREATE_TEXT_FILE, operations.Error.ErrorNumber);
+        }
+
+        [Fact]
+        public void PlayingAMissingSoundFileShowsTheError()
+        {
+            using (frmApplicationSettings settings = new frmApplicationSettings(null))
+            {
+                Assert.True(settings.InitializeForm());
+                settings.Show();
+                Button play = UserActions.Find<Button>(settings, "btnPlayHtmlAudio");
+                // The Audio Settings tab
+                UserActions.Find<TabControl>(settings, "tabControl1").SelectedTab = UserActions.Find<TabPage>(settings, "tabPage4");
+                Get<CheckBox>(settings, "chkEnableSounds").Checked = true;
+                Get<TextBox>(settings, "txtAudioNewHtmlItem").Text = Path.Combine(_folder, "missing.wav");
+
+                UserActions user = UserActions.Answering(play.PerformClick, form => form.DialogResult = DialogResult.OK);
+                Assert.True(user.Handled(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE));
+                Assert.Equal(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE, settings.Error.ErrorNumber);
             }
         }
     }

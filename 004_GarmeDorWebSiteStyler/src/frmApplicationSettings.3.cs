@@ -469,11 +469,13 @@ namespace GarmeDor.WebSiteStyler
                     return;
                 }
                 _audioPlayer = new SoundPlayer(box.Text.Trim());
+                _audioPlayer.Load();
                 _audioPlayer.Play();
             }
             catch (Exception ex)
             {
-                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE, box.Text, ex.StackTrace + " " + ex.Message, ex.Message);
+                error = new AppError(AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE, AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE_DETAILS,
+                    ex.StackTrace + " " + ex.Message, AppPrimaryDefs.ERROR_GUI_COULD_NOT_BROWSE_FOR_FILE_TEXT);
                 error.HandleError(true, false);
             }
         }

@@ -30,6 +30,13 @@ namespace GarmeDor.WebSiteStyler
                     if (htmlElements.Count > 0)
                     {
                         htmlContent = htmlElements[0].OuterHtml;
+                        // What stands before <html in the source (the DOCTYPE) keeps the page out of quirks mode.
+                        string documentText = webBroser1.DocumentText;
+                        int htmlStart = documentText.IndexOf("<html", StringComparison.OrdinalIgnoreCase);
+                        if (htmlStart > 0)
+                        {
+                            htmlContent = documentText.Substring(0, htmlStart) + htmlContent;
+                        }
                     }
                 }
                 if (string.IsNullOrEmpty(htmlContent))

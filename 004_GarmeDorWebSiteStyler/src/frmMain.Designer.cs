@@ -446,7 +446,6 @@ namespace GarmeDor.WebSiteStyler
             this.toolTip1.SetToolTip(this.lblWatchVideos, "Click to Watch the Application Videos");
             this.lblWatchVideos.Visible = false;
             this.lblWatchVideos.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblWatchVideos_LinkClicked);
-            this.lblWatchVideos.Click += new System.EventHandler(this.lblWatchVideos_Click);
             // 
             // pictureBox1
             // 
@@ -696,7 +695,6 @@ namespace GarmeDor.WebSiteStyler
             this.toolTip1.SetToolTip(this.lblWatchVideosTop, "Click to Watch the Application Videos");
             this.lblWatchVideosTop.Visible = false;
             this.lblWatchVideosTop.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblWatchVideosTop_LinkClicked);
-            this.lblWatchVideosTop.Click += new System.EventHandler(this.lblWatchVideosTop_Click);
             // 
             // btnSettings
             // 

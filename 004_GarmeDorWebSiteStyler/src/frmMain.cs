@@ -665,11 +665,9 @@ namespace GarmeDor.WebSiteStyler
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
             AppShortcutOperations shortCutser = new AppShortcutOperations();
             bool createSuccess = shortCutser.CreateShortcut(startUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
-            // The error checked here is this form's own error field. It is shown only when that
-            // field holds a non-zero error number.
-            if (!createSuccess && error.ErrorNumber != 0)
+            if (!createSuccess && shortCutser.Error.ErrorNumber != 0)
             {
-                error.HandleError(true, false);
+                shortCutser.Error.HandleError(true, false);
                 return;
             }
 

@@ -42,9 +42,9 @@ namespace GarmeDor.PrimaryProjects
         {
             _iErrorNumber = errorNumber;
             _iErrorType = errorType;
-            _sErrorDetails = errorDetails ?? string.Empty;
-            _sErrorStackTrace = errorStackTrace ?? string.Empty;
-            _sErrorText = errorText ?? string.Empty;
+            _sErrorDetails = errorDetails;
+            _sErrorStackTrace = errorStackTrace;
+            _sErrorText = errorText;
             _bIsOkOrCancel = false;
         }
 

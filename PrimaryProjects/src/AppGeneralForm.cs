@@ -29,7 +29,7 @@ namespace GarmeDor.PrimaryProjects
         public AppError error = new AppError();
 
         /// <summary>
-        /// True while the form is the active window
+        /// True while the form is the active window (the form's own Activated and Deactivate handlers keep it)
         /// </summary>
         public bool isActivated = false;
 
@@ -81,24 +81,6 @@ namespace GarmeDor.PrimaryProjects
         #endregion
 
         #region Overrides
-        /// <summary>
-        /// Keeps isActivated true while the form is the active window
-        /// </summary>
-        protected override void OnActivated(EventArgs e)
-        {
-            isActivated = true;
-            base.OnActivated(e);
-        }
-
-        /// <summary>
-        /// Keeps isActivated false while another window is active
-        /// </summary>
-        protected override void OnDeactivate(EventArgs e)
-        {
-            isActivated = false;
-            base.OnDeactivate(e);
-        }
-
         /// <summary>
         /// Releases the shared tooltip and image list
         /// </summary>

@@ -20,16 +20,8 @@ namespace GarmeDor.PrimaryProjects
         public AppPrimaryCurrentContext()
         {
             _sPrimaryA = string.Empty;
-            try
-            {
-                _sWorkingFolder = Application.StartupPath;
-                _sStartUpFolder = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
-            }
-            catch (Exception)
-            {
-                _sWorkingFolder = AppDomain.CurrentDomain.BaseDirectory;
-                _sStartUpFolder = string.Empty;
-            }
+            _sWorkingFolder = Application.StartupPath;
+            _sStartUpFolder = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
             _bStartUpShortcutExists = false;
             _bAutomaticallyCheckForNewVersion = false;
             _enumApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.NORMAL;

@@ -14,9 +14,8 @@ namespace GarmeDor.PrimaryProjects
         /// <summary>
         /// Writes, in the folder (the user's Startup folder), a small script under the given file
         /// name that starts this program with the start mode as its argument (e.g.
-        /// "...\GarmeDorWebSiteStyler.exe" TRAY): a batch script on Windows, a shell script
-        /// running Mono elsewhere. Returns false and fills Error when the folder is missing or the
-        /// file cannot be written.
+        /// "...\GarmeDorWebSiteStyler.exe" TRAY), as a batch script. Returns false and fills Error
+        /// when the folder is missing or the file cannot be written.
         /// </summary>
         public bool CreateShortcut(string folder, string shortcutName, AppPrimaryDefs.APPLICATION_STARTUP_MODE startMode)
         {
@@ -28,15 +27,7 @@ namespace GarmeDor.PrimaryProjects
                 }
 
                 string program = Application.ExecutablePath;
-                string content;
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                {
-                    content = "#!/bin/sh\n" + "mono \"" + program + "\" " + startMode + " &\n";
-                }
-                else
-                {
-                    content = "@echo off\r\n" + "start \"\" \"" + program + "\" " + startMode + "\r\n";
-                }
+                string content = "@echo off\r\n" + "start \"\" \"" + program + "\" " + startMode + "\r\n";
 
                 File.WriteAllText(Path.Combine(folder, shortcutName), content);
             }

@@ -171,13 +171,6 @@ namespace GarmeDor.PrimaryProjects
             base.OnMouseUp(e);
         }
 
-        protected override void OnSizeChanged(EventArgs e)
-        {
-            base.OnSizeChanged(e);
-            if (this.Region != null)
-                ChangeRegionTo(_region);
-        }
-
         /// <summary>
         /// The arrow keys reach KeyUp (the parent moves the controller with them)
         /// </summary>

@@ -54,7 +54,7 @@ namespace GarmeDor.PrimaryProjects
         public string ButtonCaption
         {
             get { return _sButtonCaption; }
-            set { _sButtonCaption = value ?? string.Empty; Invalidate(); }
+            set { _sButtonCaption = value; Invalidate(); }
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace GarmeDor.PrimaryProjects
         public string ToolTip
         {
             get { return _sToolTip; }
-            set { _sToolTip = value ?? string.Empty; ApplyToolTip(true); }
+            set { _sToolTip = value; ApplyToolTip(true); }
         }
         #endregion
 

@@ -71,34 +71,6 @@ namespace GarmeDor.WebSiteStyler.UserControls
         }
 
         /// <summary>
-        /// RGB to HSV. Greys (no saturation) get hue 0.
-        /// </summary>
-        public static HSV RGBtoHSV(RGB rgb)
-        {
-            int max = Math.Max(rgb.Red, Math.Max(rgb.Green, rgb.Blue));
-            int min = Math.Min(rgb.Red, Math.Min(rgb.Green, rgb.Blue));
-            int delta = max - min;
-            double hue = 0;
-            if (delta > 0)
-            {
-                if (max == rgb.Red)
-                {
-                    hue = 60.0 * (rgb.Green - rgb.Blue) / delta;
-                }
-                else if (max == rgb.Green)
-                {
-                    hue = 60.0 * (rgb.Blue - rgb.Red) / delta + 120;
-                }
-                else
-                {
-                    hue = 60.0 * (rgb.Red - rgb.Green) / delta + 240;
-                }
-            }
-            int saturation = max == 0 ? 0 : (int)Math.Round(delta * 255.0 / max);
-            return new HSV(((int)Math.Round(hue) + 360) % 360, saturation, max);
-        }
-
-        /// <summary>
         /// HSV to an opaque System.Drawing.Color
         /// </summary>
         public static Color HSVtoColor(HSV hsv)
