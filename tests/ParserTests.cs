@@ -57,7 +57,6 @@ namespace GarmeDor.WebSiteStyler.Tests
         [Fact]
         public void ParserTabParsesALocalFileIntoNamesAndAResponseRowAndCloses()
         {
-            TrialWithDefaultExtensions();
             string page = TempFile("<p>Visit <a href=\"http://www.example.com/\">us</a> or shop.test.org today; plain words only.</p>");
             try
             {
@@ -200,7 +199,6 @@ namespace GarmeDor.WebSiteStyler.Tests
         [Fact]
         public void NamesListIsExportedToAFileAndLoadedBack()
         {
-            TrialWithDefaultExtensions();
             string page = TempFile("abc.com mysite.org longername.com");
             string file = TempFile(string.Empty);
             try

@@ -40,7 +40,9 @@ namespace GarmeDor.WebSiteStyler.Tests
             string folder = Path.Combine(Path.GetTempPath(), "UserActions_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppPrimaryCurrentContext.GetInstance().WorkingFolder = folder;
-            AppCurrentContext.GetInstance().InitializeCurrentContext();
+            // Once a process, as Program.Main does
+            if (AppCurrentContext.GetInstance().DefaultExtensions.Count == 0)
+                AppCurrentContext.GetInstance().InitializeCurrentContext();
             frmMain mainForm = new frmMain();
             Assert.True(mainForm.InitializeForm());
             return mainForm;
