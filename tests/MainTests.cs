@@ -23,7 +23,7 @@ namespace GarmeDor.WebSiteStyler.Tests
             {
                 Assert.Contains("TRIAL MODE", mainForm.Text);
                 Assert.Equal(string.Empty, AppPrimaryCurrentContext.GetInstance().PrimaryA);
-                TabControl tabs = (TabControl)mainForm.Controls.Find("tabMain", true)[0];
+                TabControl tabs = UserActions.Find<TabControl>(mainForm, "tabMain");
                 Assert.Equal("Browser", tabs.TabPages[0].Text);
                 Assert.IsType<frmBrowseAddress>(tabs.TabPages[0].Controls[0]);
             }

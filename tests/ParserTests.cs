@@ -22,8 +22,7 @@ namespace GarmeDor.WebSiteStyler.Tests
         private static void TrialWithDefaultExtensions()
         {
             // As the program's start and frmMain.InitializeForm leave them
-            if (AppCurrentContext.GetInstance().DefaultExtensions.Count == 0)
-                AppCurrentContext.GetInstance().InitializeCurrentContext();
+            UserActions.AddDefaultEndingsOnce();
             AppCurrentContext.GetInstance().ActiveLicenseKey = string.Empty;
             AppPrimaryCurrentContext.GetInstance().PrimaryA = string.Empty;
         }

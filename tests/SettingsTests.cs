@@ -159,9 +159,9 @@ namespace GarmeDor.WebSiteStyler.Tests
             {
                 Assert.True(settings.InitializeForm());
                 settings.Show();
-                Button play = UserActions.Find<Button>(settings, "btnPlayHtmlAudio");
+                Button play = Get<Button>(settings, "btnPlayHtmlAudio");
                 // The Audio Settings tab
-                UserActions.Find<TabControl>(settings, "tabControl1").SelectedTab = UserActions.Find<TabPage>(settings, "tabPage4");
+                Get<TabControl>(settings, "tabControl1").SelectedTab = Get<TabPage>(settings, "tabPage4");
                 Get<CheckBox>(settings, "chkEnableSounds").Checked = true;
                 Get<TextBox>(settings, "txtAudioNewHtmlItem").Text = Path.Combine(_folder, "missing.wav");
 

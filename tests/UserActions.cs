@@ -40,12 +40,20 @@ namespace GarmeDor.WebSiteStyler.Tests
             string folder = Path.Combine(Path.GetTempPath(), "UserActions_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppPrimaryCurrentContext.GetInstance().WorkingFolder = folder;
-            // Once a process, as Program.Main does
-            if (AppCurrentContext.GetInstance().DefaultExtensions.Count == 0)
-                AppCurrentContext.GetInstance().InitializeCurrentContext();
+            AddDefaultEndingsOnce();
             frmMain mainForm = new frmMain();
             Assert.True(mainForm.InitializeForm());
             return mainForm;
+        }
+
+        /// <summary>
+        /// The parser's default domain endings, added once a process as Program.Main does (each
+        /// InitializeCurrentContext adds them again)
+        /// </summary>
+        public static void AddDefaultEndingsOnce()
+        {
+            if (AppCurrentContext.GetInstance().DefaultExtensions.Count == 0)
+                AppCurrentContext.GetInstance().InitializeCurrentContext();
         }
 
         /// <summary>
