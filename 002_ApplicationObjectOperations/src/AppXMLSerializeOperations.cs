@@ -144,9 +144,9 @@ namespace ApplicationObjectOperations {
 
                 try {
 
-                    // This constructor asks for read and write access. A missing or read-only file
+                    // This constructor asks for read access only. A missing or unreadable file
                     // is reported as an access error, and null is returned.
-                    fileStream = new FileStream(filePath, FileMode.Open);
+                    fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
                 } catch (Exception ex) {
 
