@@ -101,17 +101,17 @@ namespace GarmeDor.WebSiteStyler
                         // This clamp keeps the written size from going below zero, however far the
                         // trackbar is moved down.
                         if (number < 0) number = 0;
-                        // The number is written back with no unit, so "120px" becomes "90". The
-                        // browser decides how to read a unitless value. Any unit or fraction in
-                        // the old value is lost after one step, so "1.5em" plus 1 becomes "16".
-                        myIHTMLElement.style.width = number.ToString();
+                        // The number is written back with the old value's unit, so "120px" becomes
+                        // "90px". A value with no unit is written bare. A fraction in the old
+                        // value is rounded to a whole number, so "1.5em" plus 1 becomes "3em".
+                        myIHTMLElement.style.width = number.ToString() + GetUnitFromObject(myIHTMLElement.style.width);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_HEIGHT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.height);
                         number = number + browserAddress.trackExtraSettingsHeightModifier.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.height = number.ToString();
+                        myIHTMLElement.style.height = number.ToString() + GetUnitFromObject(myIHTMLElement.style.height);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BACKGROUND_ATTACHMENT)
                     {
@@ -384,7 +384,7 @@ namespace GarmeDor.WebSiteStyler
                         int number = GetNumberFromObject(myIHTMLElement.style.fontSize);
                         number = number + browserAddress.trackExtraSettingsFontSizeModifier.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.fontSize = number.ToString();
+                        myIHTMLElement.style.fontSize = number.ToString() + GetUnitFromObject(myIHTMLElement.style.fontSize);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_RIGHT_TRACKER_VALUE)
                     {
@@ -394,56 +394,56 @@ namespace GarmeDor.WebSiteStyler
                         // read here, because each side's own longhand value is read instead.
                         number = number + browserAddress.trackerPaddingRight.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.paddingRight = number.ToString();
+                        myIHTMLElement.style.paddingRight = number.ToString() + GetUnitFromObject(myIHTMLElement.style.paddingRight);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingLeft);
                         number = number + browserAddress.trackerPaddingLeft.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.paddingLeft = number.ToString();
+                        myIHTMLElement.style.paddingLeft = number.ToString() + GetUnitFromObject(myIHTMLElement.style.paddingLeft);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingTop);
                         number = number + browserAddress.trackerPaddingTop.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.paddingTop = number.ToString();
+                        myIHTMLElement.style.paddingTop = number.ToString() + GetUnitFromObject(myIHTMLElement.style.paddingTop);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_PADDING_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.paddingBottom);
                         number = number + browserAddress.trackerPaddingBottom.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.paddingBottom = number.ToString();
+                        myIHTMLElement.style.paddingBottom = number.ToString() + GetUnitFromObject(myIHTMLElement.style.paddingBottom);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_RIGHT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginRight);
                         number = number + browserAddress.trackerMarginRight.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.marginRight = number.ToString();
+                        myIHTMLElement.style.marginRight = number.ToString() + GetUnitFromObject(myIHTMLElement.style.marginRight);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginLeft);
                         number = number + browserAddress.trackerMarginLeft.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.marginLeft = number.ToString();
+                        myIHTMLElement.style.marginLeft = number.ToString() + GetUnitFromObject(myIHTMLElement.style.marginLeft);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginTop);
                         number = number + browserAddress.trackerMarginTop.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.marginTop = number.ToString();
+                        myIHTMLElement.style.marginTop = number.ToString() + GetUnitFromObject(myIHTMLElement.style.marginTop);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_MARGIN_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.marginBottom);
                         number = number + browserAddress.trackerMarginBottom.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.marginBottom = number.ToString();
+                        myIHTMLElement.style.marginBottom = number.ToString() + GetUnitFromObject(myIHTMLElement.style.marginBottom);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE)
                     {
@@ -453,28 +453,28 @@ namespace GarmeDor.WebSiteStyler
                         int number = GetNumberFromObject(myIHTMLElement.style.borderRightWidth);
                         number = number + browserAddress.trackerBorderRight.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.borderRightWidth = number.ToString();
+                        myIHTMLElement.style.borderRightWidth = number.ToString() + GetUnitFromObject(myIHTMLElement.style.borderRightWidth);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderLeftWidth);
                         number = number + browserAddress.trackerBorderLeft.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.borderLeftWidth = number.ToString();
+                        myIHTMLElement.style.borderLeftWidth = number.ToString() + GetUnitFromObject(myIHTMLElement.style.borderLeftWidth);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderTopWidth);
                         number = number + browserAddress.trackerBorderTop.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.borderTopWidth = number.ToString();
+                        myIHTMLElement.style.borderTopWidth = number.ToString() + GetUnitFromObject(myIHTMLElement.style.borderTopWidth);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE)
                     {
                         int number = GetNumberFromObject(myIHTMLElement.style.borderBottomWidth);
                         number = number + browserAddress.trackerBorderBottom.Value;
                         if (number < 0) number = 0;
-                        myIHTMLElement.style.borderBottomWidth = number.ToString();
+                        myIHTMLElement.style.borderBottomWidth = number.ToString() + GetUnitFromObject(myIHTMLElement.style.borderBottomWidth);
                     }
                     else if (updateHtmlElementProperty == AppDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_TEXT)
                     {
@@ -508,11 +508,24 @@ namespace GarmeDor.WebSiteStyler
         }
 
         /// <summary>
-        /// Turns a style value into an int by keeping only its digit characters, in order, and
-        /// parsing the result. Units, signs and decimal points are dropped, so "12px" gives 12,
-        /// "-5px" gives 5 and "1.5em" gives 15. Null, an empty style value, a value with no digits,
-        /// or digits too long for an int all end in 0, because the parse fails and its exception is
-        /// caught below.
+        /// Returns the unit that follows the number in a style value, so "120px" gives "px" and
+        /// "50%" gives "%". Null, a value with no unit and a keyword such as "auto" give "", so
+        /// the new number is written back bare.
+        /// </summary>
+        public static string GetUnitFromObject(object obj)
+        {
+            string value = Convert.ToString(obj);
+            string unit = value.TrimStart("-.0123456789".ToCharArray());
+            if (unit == value) unit = "";
+            return unit;
+        }
+
+        /// <summary>
+        /// Turns a style value into an int by keeping its digit, minus sign and decimal point
+        /// characters, in order, and parsing the result rounded to a whole number. Units are
+        /// dropped, so "12px" gives 12, "-5px" gives -5 and "1.5em" gives 2. Null, an empty style
+        /// value, a value with no digits, or digits too long for an int all end in 0, because the
+        /// parse fails and its exception is caught below.
         /// </summary>
         public static int GetNumberFromObject(object obj)
         {
@@ -529,7 +542,7 @@ namespace GarmeDor.WebSiteStyler
                         // char.IsNumber also accepts Unicode numeric characters beyond '0' to '9',
                         // such as superscripts or fractions. If one is kept, Convert.ToInt32 may
                         // reject the whole string, which also ends in 0.
-                        if (char.IsNumber(single))
+                        if (char.IsNumber(single) || single == '-' || single == '.')
                         {
                             excludeNonNumber += single.ToString();
                         }
@@ -544,10 +557,11 @@ namespace GarmeDor.WebSiteStyler
                 }
                 try
                 {
-                    // Convert.ToInt32 of an empty string throws FormatException, and a too-large
-                    // number throws OverflowException. Both land in the catch and fall through to
-                    // return 0, so callers never see an exception from here.
-                    return Convert.ToInt32(excludeNonNumber);
+                    // Convert.ToDouble of an empty string or a lone sign throws FormatException,
+                    // and Convert.ToInt32 of a too-large number throws OverflowException. Both
+                    // land in the catch and fall through to return 0, so callers never see an
+                    // exception from here.
+                    return Convert.ToInt32(Convert.ToDouble(excludeNonNumber, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 catch (Exception exc)
                 {
