@@ -382,7 +382,7 @@ namespace GarmeDor.WebSiteStyler
 
                         else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_RIGHT_TRACKER_VALUE)
                         {
-                            if (domElement.style.marginRight != null)
+                            if (domElement.style.borderRightWidth != null)
                             {
                                 cmbBorderRightWidth.Text = domElement.style.borderRightWidth.ToString();
                                 if (domElement.style.border != null)
@@ -393,7 +393,7 @@ namespace GarmeDor.WebSiteStyler
                         }
                         else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_LEFT_TRACKER_VALUE)
                         {
-                            if (domElement.style.marginLeft != null)
+                            if (domElement.style.borderLeftWidth != null)
                             {
                                 cmbBorderLeftWidth.Text = domElement.style.borderLeftWidth.ToString();
                                 if (domElement.style.border != null)
@@ -404,7 +404,7 @@ namespace GarmeDor.WebSiteStyler
                         }
                         else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_TOP_TRACKER_VALUE)
                         {
-                            if (domElement.style.marginTop != null)
+                            if (domElement.style.borderTopWidth != null)
                             {
                                 cmbBorderUpWidth.Text = domElement.style.borderTopWidth.ToString();
                                 if (domElement.style.border != null)
@@ -415,7 +415,7 @@ namespace GarmeDor.WebSiteStyler
                         }
                         else if (webProperty == appDefs.WEB_PROPERTY_TO_CLEAR_OR_UPDATE.ELEMENT_BORDER_BOTTOM_TRACKER_VALUE)
                         {
-                            if (domElement.style.marginBottom != null)
+                            if (domElement.style.borderBottomWidth != null)
                             {
                                 cmbBorderBottomWidth.Text = domElement.style.borderBottomWidth.ToString();
                                 if (domElement.style.border != null)
