@@ -1044,10 +1044,10 @@ namespace GarmeDor.WebSiteStyler
         }
 
         /// <summary>
-        /// Keeps only the characters that char.IsNumber accepts, then reads them as one integer.
-        /// For example "12px" gives 12, "-3px" gives 3 and "12.5px" gives 125. Null, no digits at
-        /// all, too many digits for an Int32, or Unicode numerals that Convert cannot parse all
-        /// give 0.
+        /// Keeps only the characters that char.IsNumber accepts, the minus sign and the decimal
+        /// point, then reads them as one number rounded to an integer. For example "12px" gives 12,
+        /// "-3px" gives -3 and "12.5px" gives 12. Null, no digits at all, too many digits for an
+        /// Int32, or Unicode numerals that Convert cannot parse all give 0.
         /// </summary>
         public static int GetNumberFromObject(object obj)
         {
@@ -1058,7 +1058,7 @@ namespace GarmeDor.WebSiteStyler
                 {
                     try
                     {
-                        if (char.IsNumber(sc))
+                        if (char.IsNumber(sc) || sc == '-' || sc == '.')
                         {
                             result += sc.ToString();
                         }
@@ -1074,7 +1074,7 @@ namespace GarmeDor.WebSiteStyler
                     // An empty result throws FormatException here and too many digits throw
                     // OverflowException. Both are caught, and the method falls through to return
                     // 0.
-                    return Convert.ToInt32(result);
+                    return Convert.ToInt32(Convert.ToDouble(result, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 catch (Exception ex)
                 {

@@ -950,9 +950,9 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
 
 
         /// <summary>
-        /// Keeps only the characters for which char.IsNumber is true and parses them, so "12px"
-        /// gives 12 and "-5px" gives 5, because the sign is dropped. Decimal points are dropped
-        /// too, so "1.5em" gives 15.
+        /// Keeps only the characters for which char.IsNumber is true, the minus sign and the
+        /// decimal point, and parses them rounded to a whole number, so "12px" gives 12, "-5px"
+        /// gives -5 and "1.5em" gives 2.
         /// </summary>
         public int GetNumberFromObject(object obj)
         {
@@ -963,7 +963,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 {
                     try
                     {
-                        if (char.IsNumber(c))
+                        if (char.IsNumber(c) || c == '-' || c == '.')
                         {
                             intOnly += c.ToString();
                         }
@@ -978,7 +978,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 {
                     // An empty digit string, or one too large for Int32, throws here; that case
                     // ends at the final return of 0.
-                    return System.Convert.ToInt32(intOnly);
+                    return System.Convert.ToInt32(System.Convert.ToDouble(intOnly, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 catch (Exception ex)
                 {
