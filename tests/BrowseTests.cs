@@ -32,6 +32,9 @@ namespace GarmeDor.WebSiteStyler.Tests
             Assert.Equal(12, AppUpdateElementPropertiesToFormValues.GetNumberFromObject("12px"));
             Assert.Equal(0, AppUpdateElementPropertiesToFormValues.GetNumberFromObject("auto"));
             Assert.Equal(0, AppUpdateElementPropertiesToFormValues.GetNumberFromObject(null));
+            // The sign and the decimal point are kept, in each copy of the helper
+            Assert.Equal(-5, AppUpdateElementPropertiesToFormValues.GetNumberFromObject("-5px"));
+            Assert.Equal(2, AppPropertiesBasedOnParameter.GetNumberFromObject("1.5em"));
 
             Assert.Equal(Color.FromArgb(255, 0, 16).ToArgb(), AppUpdateElementPropertiesToFormValues.GetColorFromObject("#ff0010").ToArgb());
             // Colour keywords map through the palette in any case, in both copies of the helper
@@ -40,6 +43,7 @@ namespace GarmeDor.WebSiteStyler.Tests
             using (frmBrowseAddress browser = new frmBrowseAddress())
             {
                 Assert.Equal(Color.Tomato.ToArgb(), browser.GetColorFromObject("TOMATO").ToArgb());
+                Assert.Equal(-5, browser.GetNumberFromObject("-5px"));
                 Assert.Equal(0, browser.error.ErrorNumber);
             }
         }
