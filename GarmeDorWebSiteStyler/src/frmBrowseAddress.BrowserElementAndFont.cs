@@ -67,18 +67,18 @@ namespace GarmeDor.WebSiteStyler
                         // The parent list is rebuilt on every click, so it never mixes ancestors
                         // of two elements.
                         _hoveredHtmlElementParent.Clear();
-                        HtmlElement lel = OHTMLEl.Parent;
+                        HtmlElement ancestor = OHTMLEl.Parent;
                         // The direct parent is always added first. The loop then adds up to
                         // _howManyParentsBack more ancestors. With _howManyParentsBack = 2 the
                         // list holds the parent, grandparent and great-grandparent, or fewer if
                         // the document root comes sooner.
-                        _hoveredHtmlElementParent.Add(lel);
+                        _hoveredHtmlElementParent.Add(ancestor);
                         int i = 0;
-                        while (lel.Parent != null)
+                        while (ancestor.Parent != null)
                         {
                             i += 1;
-                            _hoveredHtmlElementParent.Add(lel.Parent);
-                            lel = lel.Parent;
+                            _hoveredHtmlElementParent.Add(ancestor.Parent);
+                            ancestor = ancestor.Parent;
                             if (i >= _howManyParentsBack)
                             {
                                 break;

@@ -267,17 +267,17 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 cmbBorderUpWidth.Items.Clear();
 
                 
-                string[] cmbBorderRightWidthStr =
+                string[] borderWidthValues =
                 { "thin", "medium", "thick", "length", "inherit"};
 
                 // All four sides share one list of border width values.
-                foreach (string cmbBorderRightWidthArrStr 
-                    in cmbBorderRightWidthStr)
+                foreach (string borderWidthValue 
+                    in borderWidthValues)
                 {
-                    cmbBorderRightWidth.Items.Add(cmbBorderRightWidthArrStr);
-                    cmbBorderLeftWidth.Items.Add(cmbBorderRightWidthArrStr);
-                    cmbBorderBottomWidth.Items.Add(cmbBorderRightWidthArrStr);
-                    cmbBorderUpWidth.Items.Add(cmbBorderRightWidthArrStr);
+                    cmbBorderRightWidth.Items.Add(borderWidthValue);
+                    cmbBorderLeftWidth.Items.Add(borderWidthValue);
+                    cmbBorderBottomWidth.Items.Add(borderWidthValue);
+                    cmbBorderUpWidth.Items.Add(borderWidthValue);
                 }
                 cmbBorderRightStyle.Text = string.Empty;
                 cmbBorderLeftStyle.Text = string.Empty;
@@ -305,7 +305,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
 
                 cmbListStyleType.Items.Clear();
                 
-                string[] cmbListStyles=
+                string[] listStyleTypes=
                 {
                     "none", "circle", "disc", "square", 
                     "armenian", "decimal","decimal-leading-zero",
@@ -314,9 +314,9 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     "upper-latin", "upper-roman", "inherit" 
                 };
 
-                foreach (string cmbListStyle in cmbListStyles)
+                foreach (string listStyleType in listStyleTypes)
                 {
-                    cmbListStyleType.Items.Add(cmbListStyle);
+                    cmbListStyleType.Items.Add(listStyleType);
                 }
 
                 cmbListStyleType.Text = string.Empty;
@@ -970,8 +970,8 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     }
                     catch (Exception ex)
                     {
-                        string stmp1 = ex.StackTrace;
-                        string stmp2 = ex.Message;
+                        string stackTrace = ex.StackTrace;
+                        string message = ex.Message;
                     }
                 }
                 try
@@ -982,8 +982,8 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 }
                 catch (Exception ex)
                 {
-                    string stmp1 = ex.StackTrace;
-                    string stmp2 = ex.Message;
+                    string stackTrace = ex.StackTrace;
+                    string message = ex.Message;
                 }
             }
             // Returns 0 for null input and whenever parsing fails.

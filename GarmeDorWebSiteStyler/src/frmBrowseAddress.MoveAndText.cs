@@ -152,15 +152,15 @@ namespace GarmeDor.WebSiteStyler
         {
             try
             {
-                bool bOldFollowLinks = chkPositionChangeAllowed.Checked;
-                bool bOldPosition = chkFollowLinks.Checked;
+                bool oldPositionChangeAllowed = chkPositionChangeAllowed.Checked;
+                bool oldFollowLinks = chkFollowLinks.Checked;
 
-                chkFollowLinks.Checked = bOldFollowLinks;
+                chkFollowLinks.Checked = oldPositionChangeAllowed;
                 // Navigation must follow the new checkbox value, or the browser would keep the old
                 // link behaviour.
                 EnableWebBrowserNavigation(chkFollowLinks.Checked);
                 
-                chkPositionChangeAllowed.Checked = bOldPosition;
+                chkPositionChangeAllowed.Checked = oldFollowLinks;
                 // Called directly so the checkbox image is refreshed even when the swapped value
                 // equals the current one and no CheckedChanged event fires.
                 chkPositionChangeAllowed_CheckedChanged(null, null);

@@ -791,13 +791,13 @@ namespace GarmeDor.WebSiteStyler
 
         public void ShowHideBottomBrowserBar()
         {
-            // panel2TopBottom records whether the lower pane is open, and each call flips it.
-            ShowHideBottomBrowserBarHelper(show: !panel2TopBottom);
+            // bottomBrowserBarShown records whether the lower pane is open, and each call flips it.
+            ShowHideBottomBrowserBarHelper(show: !bottomBrowserBarShown);
         }
 
         private void ShowHideBottomBrowserBarHelper(bool show)
         {
-            panel2TopBottom = show;
+            bottomBrowserBarShown = show;
             if (show)
             {
                 // Open puts the splitter at half of pnlMiddle's height. For example, a height of

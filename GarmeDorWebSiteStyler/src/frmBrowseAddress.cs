@@ -536,7 +536,7 @@ namespace GarmeDor.WebSiteStyler {
 		/// Set by its field initializer, which runs before the constructor body. It starts as true
 		/// for every new form.
 		/// </summary>
-		bool panel2TopBottom = true;
+		bool bottomBrowserBarShown = true;
 		/// <summary>
 		/// Builds the controls through InitializeComponent before setting any state, so the
 		/// designer-created controls exist before the fields below are set.
