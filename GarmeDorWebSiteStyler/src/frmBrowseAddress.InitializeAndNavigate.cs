@@ -680,9 +680,9 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
         }
 
 
-        public void NavigateToSpecial(string http)
+        public void NavigateToSpecial(string address)
         {
-            webBroser1.Navigate(http);
+            webBroser1.Navigate(address);
         }
 
         public void NavigateToAbout()
@@ -695,12 +695,12 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
         /// <summary>
         /// Navigates To Again
         /// </summary>
-        /// <param name="http"></param>
-        public void NavigateTo(string http)
+        /// <param name="address"></param>
+        public void NavigateTo(string address)
         {
             // A two-character entry ending in ":" is read as a drive letter and gets a trailing
             // backslash, so "C:" becomes "C:\\" and can be checked as a directory.
-            string navigationUrl = http;
+            string navigationUrl = address;
             if (navigationUrl.Length == 2)
             {
                 if (navigationUrl.EndsWith(":"))
@@ -740,8 +740,8 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     navigationUrl = "HTTP://" + navigationUrl;
                 }
             }
-            webBroser1.Navigate(http);
-            cmbAddress.Text = http;
+            webBroser1.Navigate(address);
+            cmbAddress.Text = address;
         }
 
 

@@ -1460,17 +1460,17 @@ namespace GarmeDor.WebSiteStyler
         }
 
 
-        public void NavigateTo(List<string> https)
+        public void NavigateTo(List<string> addresses)
         {
-            int dummyAddress;
+            int addedIndex;
 
             // Each address is added even if already listed, unlike the Add Address button, and
             // joins the current selection instead of replacing it, so addresses the user had
             // already selected are parsed as well.
-            foreach (string address in https)
+            foreach (string address in addresses)
             {
-                dummyAddress = this.lstWebPageAddressesToParse.Items.Add(address);
-                lstWebPageAddressesToParse.SelectedIndices.Add(dummyAddress);
+                addedIndex = this.lstWebPageAddressesToParse.Items.Add(address);
+                lstWebPageAddressesToParse.SelectedIndices.Add(addedIndex);
             }
 
             // Passing null is enough because the start handler reads neither sender nor args.

@@ -1204,11 +1204,11 @@ namespace GarmeDor.WebSiteStyler
             ucSettings_ClickedUp(null, null, null);
         }
 
-        public void AddNewGatherDomainsTab(List<string> https)
+        public void AddNewGatherDomainsTab(List<string> addresses)
         {
             // Asking to parse more than 3 URLs at once needs confirmation. Declining the prompt
             // opens no tab.
-            if (https.Count > 3)
+            if (addresses.Count > 3)
             {
                 AppError error = new AppError(AppDefs.ERROR_GUI_YOU_HAVE_SELECTED_TO_PARSE_X_URLS_CONCURENTIALLY_CONTINUE, AppPrimaryDefs.ERROR_TYPE_QUESTION,
                     AppDefs.ERROR_GUI_YOU_HAVE_SELECTED_TO_PARSE_X_URLS_CONCURENTIALLY_CONTINUE_DETAILS, AppDefs.ERROR_GUI_YOU_HAVE_SELECTED_TO_PARSE_X_URLS_CONCURENTIALLY_CONTINUE_DETAILS, AppDefs.ERROR_GUI_YOU_HAVE_SELECTED_TO_PARSE_X_URLS_CONCURENTIALLY_CONTINUE_TEXT);
@@ -1237,7 +1237,7 @@ namespace GarmeDor.WebSiteStyler
             httpDomains.FormBorderStyle = FormBorderStyle.None;
             httpDomains.Dock = DockStyle.Fill;
             httpDomains.Show();
-            httpDomains.NavigateTo(https);
+            httpDomains.NavigateTo(addresses);
         }
 
         public void RemoveTabFromMainTab(TabPage tabPage)
