@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using mshtml;
-using HtmlControls = mshtml;
 
 // Application Objects
 using ApplicationObjectWrapper;
@@ -127,12 +126,12 @@ namespace GarmeDor.WebSiteStyler
                     lblWidthModifierValue.Text = "0";
 
                     // Update main controls
-                    HtmlControls.IHTMLElement _ihtml = (HtmlControls.IHTMLElement)_hoveredHtmlElement.DomElement;
+                    IHTMLElement domElement = (IHTMLElement)_hoveredHtmlElement.DomElement;
                     // The numeric box is refreshed from the element's inline style width after the
                     // change, so it shows the new absolute value rather than the relative offset
                     // just applied. For example, a width of "120px" changed by +30 should show 150
                     // here, provided GetNumberFromObject strips the unit.
-                    txtHtmlElementWidth.Value = (decimal)GetNumberFromObject(_ihtml.style.width);
+                    txtHtmlElementWidth.Value = GetNumberFromObject(domElement.style.width);
                 }
                 else
                 {
@@ -166,10 +165,10 @@ namespace GarmeDor.WebSiteStyler
                     lblHeightModifierValue.Text = "0";
 
                     // Update main controls
-                    HtmlControls.IHTMLElement _ihtml = (HtmlControls.IHTMLElement)_hoveredHtmlElement.DomElement;
+                    IHTMLElement domElement = (IHTMLElement)_hoveredHtmlElement.DomElement;
                     // The box is updated from the element's inline style height after the change,
                     // so the main control and the page stay in step.
-                    txtHtmlElementHeight.Value = (decimal)GetNumberFromObject(_ihtml.style.height);
+                    txtHtmlElementHeight.Value = GetNumberFromObject(domElement.style.height);
                 }
                 else
                 {

@@ -20,7 +20,7 @@ namespace GarmeDor.WebSiteStyler
              
                 ///////////Trial Security
                 e.BubbleEvent = false;
-                HtmlElement OHTMLEl = (HtmlElement)sender;
+                HtmlElement clickedElement = (HtmlElement)sender;
            
                 // The trial check is skipped only when both a licence key and PrimaryA are
                 // non-empty; otherwise the click is accepted only on an allowed page. The empty
@@ -53,21 +53,21 @@ namespace GarmeDor.WebSiteStyler
                     }
                 }
 
-                if (OHTMLEl != null)
+                if (clickedElement != null)
                 {
                     // Clicking the root HTML element clears the selection instead of selecting the
                     // whole page.
-                    if (OHTMLEl.TagName.ToUpper().Equals("HTML"))
+                    if (clickedElement.TagName.ToUpper().Equals("HTML"))
                     {
                         _hoveredHtmlElement = null;
                     }
                     else
                     {
-                        _hoveredHtmlElement = OHTMLEl;
+                        _hoveredHtmlElement = clickedElement;
                         // The parent list is rebuilt on every click, so it never mixes ancestors
                         // of two elements.
                         _hoveredHtmlElementParent.Clear();
-                        HtmlElement ancestor = OHTMLEl.Parent;
+                        HtmlElement ancestor = clickedElement.Parent;
                         // The direct parent is always added first. The loop then adds up to
                         // _howManyParentsBack more ancestors. With _howManyParentsBack = 2 the
                         // list holds the parent, grandparent and great-grandparent, or fewer if
@@ -96,8 +96,8 @@ namespace GarmeDor.WebSiteStyler
                         this._selectingElement = true;
                         this.UpdateElementPropertiesToFormValues();
                         this._selectingElement = false;
-                        IHTMLElement2 iHtmlElement = (IHTMLElement2)OHTMLEl.DomElement;
-                        IHTMLElement iHtmlElementSimple = (IHTMLElement)OHTMLEl.DomElement;
+                        IHTMLElement2 iHtmlElement = (IHTMLElement2)clickedElement.DomElement;
+                        IHTMLElement iHtmlElementSimple = (IHTMLElement)clickedElement.DomElement;
                         // The offset is the element's style left/top minus the current mouse
                         // position. A later drag can keep the grab point under the cursor. posLeft
                         // and posTop are 0 when the style has no left/top.
@@ -105,22 +105,22 @@ namespace GarmeDor.WebSiteStyler
                         _offsetY = (int)iHtmlElementSimple.style.posTop - this._mainForm.MouseY;
                         if (this.chkPositionChangeAllowed.Checked)
                         {
-                            if (OHTMLEl.Style != null)
+                            if (clickedElement.Style != null)
                             {
                                 // Positioning is injected only when the inline style has no
                                 // "position:" yet. This keeps any positioning the page already
                                 // set. Left and top start at 0 so the element can then be moved by
                                 // style.left and style.top.
-                                if (!OHTMLEl.Style.ToUpper().Contains("POSITION:"))
+                                if (!clickedElement.Style.ToUpper().Contains("POSITION:"))
                                 {
-                                    OHTMLEl.Style = OHTMLEl.Style + ";position: " + AppCurrentContext.GetInstance().PositioningStyle + ";left: 0;top:0";
+                                    clickedElement.Style = clickedElement.Style + ";position: " + AppCurrentContext.GetInstance().PositioningStyle + ";left: 0;top:0";
                                 }
                             }
                             else
                             {
                                 // With no inline style at all, the string starts with ";" and
                                 // carries only the positioning rules.
-                                OHTMLEl.Style = ";position: " + AppCurrentContext.GetInstance().PositioningStyle + ";left: 0;top:0";
+                                clickedElement.Style = ";position: " + AppCurrentContext.GetInstance().PositioningStyle + ";left: 0;top:0";
                             }
                         }
                         // The control element is moved after any positioning has been added, so it
@@ -131,10 +131,10 @@ namespace GarmeDor.WebSiteStyler
 
                     // These three boxes are filled for root and non-root clicks alike; on the root
                     // they show the whole page.
-                    txtClickedElement.Text = OHTMLEl.OuterHtml;
+                    txtClickedElement.Text = clickedElement.OuterHtml;
 
-                    this.richTextTextbox.Text = OHTMLEl.OuterText;
-                    this.txtTextInnerHtmlArea.Text = OHTMLEl.InnerHtml;
+                    this.richTextTextbox.Text = clickedElement.OuterText;
+                    this.txtTextInnerHtmlArea.Text = clickedElement.InnerHtml;
                
                 }
             }
@@ -201,7 +201,7 @@ namespace GarmeDor.WebSiteStyler
 
                         // When a key is configured, it must also be held down on top of the
                         // modifiers.
-                        if (!AppCurrentContext.GetInstance().ControlElementKeyAsKey.Equals((Keys)Keys.None))
+                        if (!AppCurrentContext.GetInstance().ControlElementKeyAsKey.Equals(Keys.None))
                         {
                             if (!_mainForm.ActualKeys.Contains(AppCurrentContext.GetInstance().ControlElementKeyAsKey))
                             {
@@ -322,18 +322,18 @@ namespace GarmeDor.WebSiteStyler
                 }
                 e.BubbleEvent = false;
                 e.BubbleEvent = false;
-                HtmlElement OHTMLEl = (HtmlElement)sender;
+                HtmlElement element = (HtmlElement)sender;
               
 
                 // The hover box is updated only for elements other than the selected one, and only
                 // when the HTML differs. This limits text box repaints during mouse moves.
-                if (_hoveredHtmlElement != OHTMLEl)
+                if (_hoveredHtmlElement != element)
                 {
-                    if (OHTMLEl != null)
+                    if (element != null)
                     {
-                        if (OHTMLEl.OuterHtml != txtElement.Text)
+                        if (element.OuterHtml != txtElement.Text)
                         {
-                            txtElement.Text = OHTMLEl.OuterHtml;
+                            txtElement.Text = element.OuterHtml;
                         }
                     }
                 }
@@ -349,10 +349,10 @@ namespace GarmeDor.WebSiteStyler
             try
             {
                 e.BubbleEvent = false;
-                HtmlElement OHTMLEl = (HtmlElement)sender;
+                HtmlElement element = (HtmlElement)sender;
                 // Pressing the mouse makes the element under it the current element, even without
                 // a click.
-                _hoveredHtmlElement = OHTMLEl;
+                _hoveredHtmlElement = element;
             }
             catch
             {
@@ -457,9 +457,9 @@ namespace GarmeDor.WebSiteStyler
 
                 return true;
             }
-            catch (Exception wx)
+            catch (Exception ex)
             {
-                MessageBox.Show(wx.ToString(), "Snapshot Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), "Snapshot Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -707,8 +707,7 @@ namespace GarmeDor.WebSiteStyler
             {
                 // The right-hand panel keeps 375 pixels and the browser gets the rest. The same
                 // rule is applied on resize.
-                int currentWidth = this.Width - 375;
-                this.splitContainer1.SplitterDistance = currentWidth; ;
+                this.splitContainer1.SplitterDistance = this.Width - 375;
             }
             catch
             {
@@ -721,8 +720,7 @@ namespace GarmeDor.WebSiteStyler
         {
             try
             {
-                int currentDistance = 100;
-                this.splitContainer1.SplitterDistance = currentDistance; ;
+                this.splitContainer1.SplitterDistance = 100;
             }
             catch
             {
@@ -735,8 +733,7 @@ namespace GarmeDor.WebSiteStyler
             try
             {
                 // This leaves the browser 90% of the form's width.
-                int currentDistance = (int)(this.Width * 0.9);
-                this.splitContainer1.SplitterDistance = currentDistance; ;
+                this.splitContainer1.SplitterDistance = (int)(this.Width * 0.9);
             }
             catch
             {
@@ -988,8 +985,7 @@ namespace GarmeDor.WebSiteStyler
         {
             try
             {
-                int currentWidth = this.Width-375;
-                this.splitContainer1.SplitterDistance = currentWidth; ;
+                this.splitContainer1.SplitterDistance = this.Width-375;
             }
             catch
             {
