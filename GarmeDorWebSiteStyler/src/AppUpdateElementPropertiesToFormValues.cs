@@ -231,7 +231,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBackgroundImage.Items.Add(backgroundImage);
                     }
-                    browserAddress.cmbBackgroundImage.Text = backgroundImage.ToString();
+                    browserAddress.cmbBackgroundImage.Text = backgroundImage;
                 }
                 else
                 {
@@ -275,7 +275,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBackgroundPositionX.Items.Add(backgroundPositionX);
                     }
-                    browserAddress.cmbBackgroundPositionX.Text = backgroundPositionX.ToString();
+                    browserAddress.cmbBackgroundPositionX.Text = backgroundPositionX;
                 }
                 else
                 {
@@ -289,7 +289,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBackgroundPositionY.Items.Add(backgroundPositionY);
                     }
-                    browserAddress.cmbBackgroundPositionY.Text = backgroundPositionY.ToString();
+                    browserAddress.cmbBackgroundPositionY.Text = backgroundPositionY;
 
                 }
                 else
@@ -395,7 +395,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderRightWidth.Items.Add(borderRightWidth);
                     }
-                    browserAddress.cmbBorderRightWidth.Text = borderRightWidth.ToString();
+                    browserAddress.cmbBorderRightWidth.Text = borderRightWidth;
                 }
                 else
                 {
@@ -409,7 +409,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderLeftWidth.Items.Add(borderLeftWidth);
                     }
-                    browserAddress.cmbBorderLeftWidth.Text = borderLeftWidth.ToString();
+                    browserAddress.cmbBorderLeftWidth.Text = borderLeftWidth;
                 }
                 else
                 {
@@ -423,7 +423,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderBottomWidth.Items.Add(borderBottomWidth);
                     }
-                    browserAddress.cmbBorderBottomWidth.Text = borderBottomWidth.ToString();
+                    browserAddress.cmbBorderBottomWidth.Text = borderBottomWidth;
                 }
                 else
                 {
@@ -437,7 +437,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderUpWidth.Items.Add(borderUpWidth);
                     }
-                    browserAddress.cmbBorderUpWidth.Text = borderUpWidth.ToString();
+                    browserAddress.cmbBorderUpWidth.Text = borderUpWidth;
                 }
                 else
                 {
@@ -450,7 +450,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderRight.Items.Add(borderRight);
                     }
-                    browserAddress.cmbBorderRight.Text = borderRight.ToString();
+                    browserAddress.cmbBorderRight.Text = borderRight;
                 }
                 else
                 {
@@ -464,7 +464,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderLeft.Items.Add(borderLeft);
                     }
-                    browserAddress.cmbBorderLeft.Text = borderLeft.ToString();
+                    browserAddress.cmbBorderLeft.Text = borderLeft;
                 }
                 else
                 {
@@ -487,7 +487,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderBottom.Items.Add(borderBottom);
                     }
-                    browserAddress.cmbBorderBottom.Text = borderBottom.ToString();
+                    browserAddress.cmbBorderBottom.Text = borderBottom;
                 }
                 else
                 {
@@ -501,7 +501,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbBorderTop.Items.Add(borderTop);
                     }
-                    browserAddress.cmbBorderTop.Text = borderTop.ToString();
+                    browserAddress.cmbBorderTop.Text = borderTop;
                 }
                 else
                 {
@@ -522,7 +522,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbListStyleImage.Items.Add(listStyleImage);
                     }
-                    browserAddress.cmbListStyleImage.Text = listStyleImage.ToString();
+                    browserAddress.cmbListStyleImage.Text = listStyleImage;
                 }
                 else
                 {
@@ -587,7 +587,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbMarginRight.Items.Add(marginRight);
                     }
-                    browserAddress.cmbMarginRight.Text = marginRight.ToString();
+                    browserAddress.cmbMarginRight.Text = marginRight;
                 }
                 else
                 {
@@ -601,7 +601,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbMarginLeft.Items.Add(marginLeft);
                     }
-                    browserAddress.cmbMarginLeft.Text = marginLeft.ToString();
+                    browserAddress.cmbMarginLeft.Text = marginLeft;
                 }
                 else
                 {
@@ -615,7 +615,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbMarginBottom.Items.Add(marginBottom);
                     }
-                    browserAddress.cmbMarginBottom.Text = marginBottom.ToString();
+                    browserAddress.cmbMarginBottom.Text = marginBottom;
                 }
                 else
                 {
@@ -637,7 +637,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbMarginTop.Items.Add(marginTop);
                     }
-                    browserAddress.cmbMarginTop.Text = marginTop.ToString();
+                    browserAddress.cmbMarginTop.Text = marginTop;
                 }
                 else
                 {
@@ -664,7 +664,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbPaddingRight.Items.Add(paddingRight);
                     }
-                    browserAddress.cmbPaddingRight.Text = paddingRight.ToString();
+                    browserAddress.cmbPaddingRight.Text = paddingRight;
                 }
                 else
                 {
@@ -678,7 +678,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbPaddingLeft.Items.Add(paddingLeft);
                     }
-                    browserAddress.cmbPaddingLeft.Text = paddingLeft.ToString();
+                    browserAddress.cmbPaddingLeft.Text = paddingLeft;
                 }
                 else
                 {
@@ -692,7 +692,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbPaddingBottom.Items.Add(paddingBottom);
                     }
-                    browserAddress.cmbPaddingBottom.Text = paddingBottom.ToString();
+                    browserAddress.cmbPaddingBottom.Text = paddingBottom;
                 }
                 else
                 {
@@ -706,7 +706,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbPaddingTop.Items.Add(paddingTop);
                     }
-                    browserAddress.cmbPaddingTop.Text = paddingTop.ToString();
+                    browserAddress.cmbPaddingTop.Text = paddingTop;
                 }
                 else
                 {
@@ -813,7 +813,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbZIndex.Items.Add(zIndex);
                     }
-                    browserAddress.cmbZIndex.Text = zIndex.ToString();
+                    browserAddress.cmbZIndex.Text = zIndex;
                 }
                 else
                 {
@@ -853,7 +853,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbLetterSpacing.Items.Add(letterSpacing);
                     }
-                    browserAddress.cmbLetterSpacing.Text = letterSpacing.ToString();
+                    browserAddress.cmbLetterSpacing.Text = letterSpacing;
                 }
                 else
                 {
@@ -867,7 +867,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbLineHeight.Items.Add(lineHeight);
                     }
-                    browserAddress.cmbLineHeight.Text = lineHeight.ToString();
+                    browserAddress.cmbLineHeight.Text = lineHeight;
                 }
                 else
                 {
@@ -915,7 +915,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbTextIndent.Items.Add(textIndent);
                     }
-                    browserAddress.cmbTextIndent.Text = textIndent.ToString();
+                    browserAddress.cmbTextIndent.Text = textIndent;
                 }
                 else
                 {
@@ -942,7 +942,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbVerticalAlign.Items.Add(verticalAlign);
                     }
-                    browserAddress.cmbVerticalAlign.Text = verticalAlign.ToString();
+                    browserAddress.cmbVerticalAlign.Text = verticalAlign;
                 }
                 else
                 {
@@ -969,7 +969,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         browserAddress.cmbWordSpacing.Items.Add(wordSpacing);
                     }
-                    browserAddress.cmbWordSpacing.Text = wordSpacing.ToString();
+                    browserAddress.cmbWordSpacing.Text = wordSpacing;
                 }
                 else
                 {
@@ -1096,21 +1096,21 @@ namespace GarmeDor.WebSiteStyler
             string colorAsObject = colorAsObjectParam.ToString();
             if (!colorAsObject.Equals(string.Empty))
             {
-                if (colorAsObject.ToString().StartsWith("#"))
+                if (colorAsObject.StartsWith("#"))
                 {
-                    colorAsObject = colorAsObject.ToString().Replace("#", "");
+                    colorAsObject = colorAsObject.Replace("#", "");
                     // Short hex values are padded on the left to six digits, e.g. "#fff" becomes
                     // "000fff". Longer ones keep their first six, e.g. "#11223344" becomes
                     // "112233".
-                    if (colorAsObject.ToString().Length < 6)
+                    if (colorAsObject.Length < 6)
                     {
-                        colorAsObject = colorAsObject.ToString().PadLeft(6, '0');
+                        colorAsObject = colorAsObject.PadLeft(6, '0');
                     }
-                    if (colorAsObject.ToString().Length > 6)
+                    if (colorAsObject.Length > 6)
                     {
-                        colorAsObject = colorAsObject.ToString().Substring(0, 6);
+                        colorAsObject = colorAsObject.Substring(0, 6);
                     }
-                    result = AppGeneralOperations.ParseHexData(colorAsObject.ToString());
+                    result = AppGeneralOperations.ParseHexData(colorAsObject);
                     return result;
                 }
             }
@@ -1118,7 +1118,7 @@ namespace GarmeDor.WebSiteStyler
                 Hashtable palette = AppPrimaryColorDefs.GetDefaultPalette();
                 foreach (String key in palette.Keys)
                 {
-                    if (colorAsObject.ToString().ToUpper().Equals(key.ToUpper()))
+                    if (colorAsObject.ToUpper().Equals(key.ToUpper()))
                     {
                         result = (Color)palette[key];
                         return result;

@@ -1043,23 +1043,23 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
             string colorAsObject = colorAsObjectParam.ToString();
             if (!colorAsObject.Equals(string.Empty))
             {
-                if (colorAsObject.ToString().StartsWith("#"))
+                if (colorAsObject.StartsWith("#"))
                 {
-                    colorAsObject = colorAsObject.ToString().Replace("#", "");
+                    colorAsObject = colorAsObject.Replace("#", "");
 
-                    if (colorAsObject.ToString().Length < 6)
+                    if (colorAsObject.Length < 6)
                     {
-                        colorAsObject = colorAsObject.ToString().PadLeft(6, '0');
+                        colorAsObject = colorAsObject.PadLeft(6, '0');
                     }
-                    if (colorAsObject.ToString().Length > 6)
+                    if (colorAsObject.Length > 6)
                     {
-                        colorAsObject = colorAsObject.ToString().Substring(0, 6);
+                        colorAsObject = colorAsObject.Substring(0, 6);
                     }
 
                     colorAsColor =
                         PrimaryProjects.AppGeneralOperations.
                             ParseHexData(
-                                colorAsObject.ToString());
+                                colorAsObject);
 
                     return colorAsColor;
                 }
@@ -1072,7 +1072,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 foreach (string key
                     in defaultPalette.Keys)
                 {
-                    if (colorAsObject.ToString().ToUpper().Equals(key.ToUpper()))
+                    if (colorAsObject.ToUpper().Equals(key.ToUpper()))
                     {
                         colorAsColor = (Color) defaultPalette[key]; 
                         return colorAsColor;
