@@ -50,8 +50,8 @@ namespace GarmeDor.WebSiteStyler {
 
 
                 ApplicationObjectOperations.AppSettingsOperations webPageSettingsOperations = new ApplicationObjectOperations.AppSettingsOperations();
-                bool webPageSettingsFileSavedToSoftwareStyleRuleFolder = webPageSettingsOperations.SaveWebPageSettings();
-                if (!webPageSettingsFileSavedToSoftwareStyleRuleFolder) {
+                bool webPageSettingsSaved = webPageSettingsOperations.SaveWebPageSettings();
+                if (!webPageSettingsSaved) {
                     webPageSettingsOperations.error.HandleError(true, false);
                     return;
                 }
@@ -97,15 +97,15 @@ namespace GarmeDor.WebSiteStyler {
                 try {
                     ApplicationGeneral.AppCurrentContext.GetInstance().ControlElementKeyAsKey = PrimaryProjects.AppPrimaryCurrentContext.GetKeyFromString(ucKeyElementControl.TxtKey);
                 } catch (System.Exception exceptionGetKeyFromString) {
-                    string ccc = exceptionGetKeyFromString.StackTrace;
-                    ccc = exceptionGetKeyFromString.StackTrace;
+                    string stackTrace = exceptionGetKeyFromString.StackTrace;
+                    stackTrace = exceptionGetKeyFromString.StackTrace;
                 }
 
 
-                ApplicationObjectOperations.AppSettingsOperations webPageSettingsOperations = new ApplicationObjectOperations.AppSettingsOperations();
-                bool webPageSettingsFileSavedToSoftwareStyleRuleFolder = webPageSettingsOperations.SaveKeyboardSettings();
-                if (!webPageSettingsFileSavedToSoftwareStyleRuleFolder) {
-                    webPageSettingsOperations.error.HandleError(true, false);
+                ApplicationObjectOperations.AppSettingsOperations keyboardSettingsOperations = new ApplicationObjectOperations.AppSettingsOperations();
+                bool keyboardSettingsSaved = keyboardSettingsOperations.SaveKeyboardSettings();
+                if (!keyboardSettingsSaved) {
+                    keyboardSettingsOperations.error.HandleError(true, false);
                     return;
                 }
 

@@ -103,10 +103,10 @@ namespace GarmeDor.WebSiteStyler.UserControls
                 e.Graphics.DrawRectangle(Pens.Gray, strip);
                 // Two triangles point at the marker position from the left and the right.
                 int y = strip.Y + (int)Math.Round(_position * (strip.Height - 1));
-                Point[] left = { new Point(0, y - MARKER_SIZE), new Point(MARKER_SIZE, y), new Point(0, y + MARKER_SIZE) };
+                Point[] leftMarker = { new Point(0, y - MARKER_SIZE), new Point(MARKER_SIZE, y), new Point(0, y + MARKER_SIZE) };
                 int right = this.ClientSize.Width - 1;
                 Point[] rightMarker = { new Point(right, y - MARKER_SIZE), new Point(right - MARKER_SIZE, y), new Point(right, y + MARKER_SIZE) };
-                e.Graphics.FillPolygon(Brushes.Black, left);
+                e.Graphics.FillPolygon(Brushes.Black, leftMarker);
                 e.Graphics.FillPolygon(Brushes.Black, rightMarker);
             }
             catch
