@@ -24,7 +24,7 @@ namespace GarmeDor.WebSiteStyler
         /// <summary>
         /// Reference to main form so that we can signal it if need be
         /// </summary>
-        private frmHttpDomains _frmMainForm;
+        private frmHttpDomains _frmHttpDomains;
         /// <summary>
         /// Indicator variable for whether this thread is in a running state
         /// </summary>
@@ -53,12 +53,12 @@ namespace GarmeDor.WebSiteStyler
         /// <summary>
         /// Constructor of the class allowing to pass parameters
         /// </summary>
-        /// <param name="_frmMainFormParam">
+        /// <param name="_frmHttpDomainsParam">
         /// Reference to main form so that we can signal it if need be
         /// </param>
-        public AppHttpDomainsAsync(frmHttpDomains _frmMainFormParam)
+        public AppHttpDomainsAsync(frmHttpDomains _frmHttpDomainsParam)
         {
-            _frmMainForm = _frmMainFormParam;
+            _frmHttpDomains = _frmHttpDomainsParam;
             // True from construction, not from the start of Run. It is cleared by SetStop and by
             // the finally block in Run.
             _bIsRunning = true;
@@ -87,7 +87,7 @@ namespace GarmeDor.WebSiteStyler
                 // Invoke runs the delegate on the UI thread and blocks this worker until it
                 // returns. Exceptions, for example from a disposed form, are swallowed so the
                 // worker can still finish.
-                _frmMainForm.Invoke(_frmMainForm._dlgDelegateThreadResponseDomainNames, new object[]{domainNames, followUpDomainNames});
+                _frmHttpDomains.Invoke(_frmHttpDomains._dlgDelegateThreadResponseDomainNames, new object[]{domainNames, followUpDomainNames});
             }
             catch (Exception)
             {
@@ -105,7 +105,7 @@ namespace GarmeDor.WebSiteStyler
             {
                 // Same blocking call. The result block travels in extra and the page text argument
                 // is always passed empty.
-                _frmMainForm.Invoke(_frmMainForm._dlgDelegateThreadPageResponse, new object[]{webResponse, extra});
+                _frmHttpDomains.Invoke(_frmHttpDomains._dlgDelegateThreadPageResponse, new object[]{webResponse, extra});
             }
             catch (Exception)
             {
@@ -161,8 +161,7 @@ namespace GarmeDor.WebSiteStyler
                     // A path that exists on disk is read as a file; anything else goes to
                     // HttpWebRequest.Create. A null encoding makes StreamReader throw, which ends
                     // in "ERROR", so SetRequestEncoding must be called before Run.
-                    Encoding encoding = _encRequestEncoding;
-                    TextReader rdr = new StreamReader(requestURL, encoding);
+                    TextReader rdr = new StreamReader(requestURL, _encRequestEncoding);
                     returnedPageContent = rdr.ReadToEnd();
                     rdr.Close();
                 }
@@ -192,10 +191,9 @@ namespace GarmeDor.WebSiteStyler
                         // read contents of the response into local string returned
                         // before while applying the encoding provided by the user
                         /////////////////////////////////////////////////
-                        Encoding encoding = _encRequestEncoding;
                         // The encoding set by the caller is used instead of any charset the server
                         // sends.
-                        StreamReader rdr = new StreamReader(httpWebResponse.GetResponseStream(), encoding);
+                        StreamReader rdr = new StreamReader(httpWebResponse.GetResponseStream(), _encRequestEncoding);
                         returnedPageContent = rdr.ReadToEnd();
                         // close all opened resources if we've got here
                         rdr.Close();

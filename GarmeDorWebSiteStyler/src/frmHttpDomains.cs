@@ -1381,7 +1381,7 @@ namespace GarmeDor.WebSiteStyler
                     {
                         // This loop appends extensionChars copies with no upper limit, while the
                         // preview stops after 26 letters.
-                        sbPatterString.Append(SEARCHEXTENSIONCHARACTER.ToString());
+                        sbPatterString.Append(SEARCHEXTENSIONCHARACTER);
                     }
                 }
             }
@@ -1966,7 +1966,7 @@ namespace GarmeDor.WebSiteStyler
 
                         // Column 4 is the Pattern column filled by AddSearchPattern; rows whose
                         // pattern is empty, such as an empty user pattern, are skipped.
-                        stringSearchPattern = (string)objItem.SubItems[4].Text;
+                        stringSearchPattern = objItem.SubItems[4].Text;
                         
                         if (!stringSearchPattern.Equals(string.Empty))
                             PatternList.Add(stringSearchPattern);
@@ -2080,7 +2080,7 @@ namespace GarmeDor.WebSiteStyler
         /// This is one of the listeners on the response from the
         /// HTTPDomains threads
         /// </summary>
-        public void GetWebPageResponseFromThread(string param, object paramExtra)
+        public void GetWebPageResponseFromThread(string pageResponse, object paramExtra)
         {
             try
             {
@@ -2405,24 +2405,24 @@ namespace GarmeDor.WebSiteStyler
                     else
                     {
                         bool boolError = false;
-                        PrimaryProjects.AppError Error = null;
+                        PrimaryProjects.AppError addError = null;
 
-                        foreach (ApplicationObjectWrapper.AppWebSearchPattern lstSearchItem in WebSearchPatterns)
+                        foreach (ApplicationObjectWrapper.AppWebSearchPattern loadedPattern in WebSearchPatterns)
                         {
                             // Loaded patterns are appended to the current list; the first failed
                             // add shows its error and stops, leaving the earlier rows in place.
-                            bool boolResult = this.AddSearchPattern(lstSearchItem);
+                            bool boolResult = this.AddSearchPattern(loadedPattern);
 
 
                             if (!boolResult && base.Error.ErrorNumber != 0)
                             {
                                 boolError = true;
-                                Error = base.Error;
+                                addError = base.Error;
                             }
 
                             if(boolError)
                             {
-                                Error.HandleError(true, false);
+                                addError.HandleError(true, false);
                                 return;
                             }
                         }
@@ -2684,8 +2684,7 @@ namespace GarmeDor.WebSiteStyler
                 // fails this check.
                 if (System.IO.File.Exists(fileName))
                 {
-                    string sFile = fileName;
-                    System.IO.TextWriter objIOWrite = new System.IO.StreamWriter(sFile);
+                    System.IO.TextWriter objIOWrite = new System.IO.StreamWriter(fileName);
 
                     // I first compile all domain names into a big string separated by a newline.
                     StringBuilder sbDomainList = new StringBuilder("");
@@ -2742,41 +2741,40 @@ namespace GarmeDor.WebSiteStyler
                 // whatever was exported from AVAIL which ignores anything over
                 // 10 is good to go....
                 string stringLine = string.Empty;
-                OpenFileDialog dlgSaveFile = new OpenFileDialog();
+                OpenFileDialog dlgOpenFile = new OpenFileDialog();
 
                 // Check to see if there is a working folder set first
                 string workingFolder = ApplicationGeneral.AppCurrentContext.GetInstance().WorkingFolder;
 
                 if (string.IsNullOrEmpty(workingFolder))
                 {
-                    dlgSaveFile.InitialDirectory = Directory.GetCurrentDirectory();
+                    dlgOpenFile.InitialDirectory = Directory.GetCurrentDirectory();
                 }
                 else
                 {
                     if (Directory.Exists(workingFolder))
-                        dlgSaveFile.InitialDirectory = workingFolder;
+                        dlgOpenFile.InitialDirectory = workingFolder;
                     else
-                        dlgSaveFile.InitialDirectory = Directory.GetCurrentDirectory();
+                        dlgOpenFile.InitialDirectory = Directory.GetCurrentDirectory();
                 }
 
-                dlgSaveFile.Title = "Select the file from which to load items in the domain name list!";
-                dlgSaveFile.Filter = "Text files (*.txt)|*.txt|All Files (*.*)|*.*";
-                dlgSaveFile.FilterIndex = 0;
-                dlgSaveFile.RestoreDirectory = false;
+                dlgOpenFile.Title = "Select the file from which to load items in the domain name list!";
+                dlgOpenFile.Filter = "Text files (*.txt)|*.txt|All Files (*.*)|*.*";
+                dlgOpenFile.FilterIndex = 0;
+                dlgOpenFile.RestoreDirectory = false;
 
                 // This is to cater for the OKButton being pressed
-                if (dlgSaveFile.ShowDialog() == DialogResult.OK)
+                if (dlgOpenFile.ShowDialog() == DialogResult.OK)
                 {
-                    fileName = dlgSaveFile.FileName;
+                    fileName = dlgOpenFile.FileName;
                 }
 
-                dlgSaveFile.Dispose();
-                dlgSaveFile = null;
+                dlgOpenFile.Dispose();
+                dlgOpenFile = null;
 
                 if (System.IO.File.Exists(fileName))
                 {
-                    string sFile = fileName;
-                    System.IO.TextReader objIORead = new System.IO.StreamReader(sFile);
+                    System.IO.TextReader objIORead = new System.IO.StreamReader(fileName);
 
                     // Every non-empty line is appended as read, without trimming and duplicates
                     // included, after the names already listed.
