@@ -40,8 +40,8 @@ namespace GarmeDor.WebSiteStyler
             try
             {
                 AppFileOperations afo = new AppFileOperations();
-                string _sNewVersionFoundAtWebSite = afo.DownloadFileFromWebAsString(AppDefs.A_V_C_P, int.MaxValue, null);
-                if (_sNewVersionFoundAtWebSite == null)
+                string versionCheckResponse = afo.DownloadFileFromWebAsString(AppDefs.A_V_C_P, int.MaxValue, null);
+                if (versionCheckResponse == null)
                 {
                     if (afo.Error.ErrorNumber != 0)
                     {
@@ -51,7 +51,7 @@ namespace GarmeDor.WebSiteStyler
                 }
                 else
                 {
-                    SignalMainForm(new AppError(), "FOUND_VERSION", _sNewVersionFoundAtWebSite, _sVersionCheckOptions);
+                    SignalMainForm(new AppError(), "FOUND_VERSION", versionCheckResponse, _sVersionCheckOptions);
                 }
             }
             catch (Exception e)

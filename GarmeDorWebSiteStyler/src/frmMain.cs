@@ -663,11 +663,11 @@ namespace GarmeDor.WebSiteStyler
         {
             string startUpFolder = AppPrimaryCurrentContext.GetInstance().StartUpFolder;
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
-            AppShortcutOperations shortCutser = new AppShortcutOperations();
-            bool createSuccess = shortCutser.CreateShortcut(startUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
-            if (!createSuccess && shortCutser.Error.ErrorNumber != 0)
+            AppShortcutOperations shortcutOperations = new AppShortcutOperations();
+            bool createSuccess = shortcutOperations.CreateShortcut(startUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
+            if (!createSuccess && shortcutOperations.Error.ErrorNumber != 0)
             {
-                shortCutser.Error.HandleError(true, false);
+                shortcutOperations.Error.HandleError(true, false);
                 return;
             }
 
@@ -944,8 +944,8 @@ namespace GarmeDor.WebSiteStyler
                 AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.TRAY;
                 AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode = "TRAY";
 
-                AppSettingsOperations saveWrite = new AppSettingsOperations();
-                saveWrite.SaveApplicationSettings();
+                AppSettingsOperations settingsOperations = new AppSettingsOperations();
+                settingsOperations.SaveApplicationSettings();
 
                 CreateShortCutAgainBecauseStartupOptionChanged();
             }
@@ -968,8 +968,8 @@ namespace GarmeDor.WebSiteStyler
                 AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.NORMAL;
                 AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode = "NORMAL";
 
-                AppSettingsOperations saveWrite = new AppSettingsOperations();
-                saveWrite.SaveApplicationSettings();
+                AppSettingsOperations settingsOperations = new AppSettingsOperations();
+                settingsOperations.SaveApplicationSettings();
 
                 CreateShortCutAgainBecauseStartupOptionChanged();
             }
@@ -1273,42 +1273,42 @@ namespace GarmeDor.WebSiteStyler
         {
             try
             {
-                frmBrowseAddress browse2Rule = new frmBrowseAddress();
-                if (!browse2Rule.InitializeForm())
+                frmBrowseAddress newBrowseAddress = new frmBrowseAddress();
+                if (!newBrowseAddress.InitializeForm())
                 {
-                    error = browse2Rule.Error;
+                    error = newBrowseAddress.Error;
                     error.HandleError(true, false);
                     return;
                 }
-                browse2Rule.MainForm = this;
+                newBrowseAddress.MainForm = this;
                 
                 // When the address names an existing file, it is opened as a local file. Any other
                 // text is passed to NavigateTo as a web address.
                 if (File.Exists(cmbAddress.Text))
                 {
-                    browse2Rule.NavigateToSpecial(cmbAddress.Text);
+                    newBrowseAddress.NavigateToSpecial(cmbAddress.Text);
                 }
                 else
                 {
-                    browse2Rule.NavigateTo(cmbAddress.Text);
+                    newBrowseAddress.NavigateTo(cmbAddress.Text);
                 }
                 
                 TabPage newTab = new TabPage();
                 newTab.ImageIndex = 30;
-                browse2Rule.MyTabPage = newTab;
+                newBrowseAddress.MyTabPage = newTab;
 
                 newTab.Text = "Browser";
                 tabMain.TabPages.Add(newTab);
-                browse2Rule.TopLevel = false;
-                newTab.Controls.Add(browse2Rule);
+                newBrowseAddress.TopLevel = false;
+                newTab.Controls.Add(newBrowseAddress);
                 // The tooltip state is applied before Show, so the new tab appears with the
                 // current setting.
-                browse2Rule.SetToolTip1ActiveInactive(toolTip1.Active);
+                newBrowseAddress.SetToolTip1ActiveInactive(toolTip1.Active);
                 //Set up the tooltips to already be preset, before displaying the form.
 
-                browse2Rule.FormBorderStyle = FormBorderStyle.None;
-                browse2Rule.Dock = DockStyle.Fill;
-                browse2Rule.Show();
+                newBrowseAddress.FormBorderStyle = FormBorderStyle.None;
+                newBrowseAddress.Dock = DockStyle.Fill;
+                newBrowseAddress.Show();
             }
             catch (Exception ex)
             {
