@@ -30,11 +30,11 @@ namespace ApplicationGeneral
             // The tooltip display time is in milliseconds, so 10000 shows a tooltip for ten
             // seconds.
             _iDefaultToolTipPeriod = 10000;
-            _sShowDeveloperDetails = false;
+            _bShowDeveloperDetails = false;
             _sWhoIsConfigurationFolderName = "WHOISCONFIGURATIONFOLDER";
             _sLicenseFileFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             _sStartUpFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Startup);
-            _sStartUpShortcutExists = false;
+            _bStartUpShortcutExists = false;
             _bBig_Icons_Or_Small_Icons = true;
             // The license and settings folders resolve to the same path under the roaming
             // application data folder. Both end with a backslash, so callers can append a file
@@ -181,8 +181,8 @@ namespace ApplicationGeneral
 
         public bool ShowDeveloperDetails
         {
-            get { return _sShowDeveloperDetails; }
-            set { _sShowDeveloperDetails = value; }
+            get { return _bShowDeveloperDetails; }
+            set { _bShowDeveloperDetails = value; }
         }
 
         public string ActiveLicenseKey
@@ -399,8 +399,8 @@ namespace ApplicationGeneral
         /// </summary>
         public bool StartUpShortcutExists
         {
-            get { return _sStartUpShortcutExists; }
-            set { _sStartUpShortcutExists = value; }
+            get { return _bStartUpShortcutExists; }
+            set { _bStartUpShortcutExists = value; }
         }
 
         public AppDefs.APPLICATION_STARTUP_MODE ApplicationStartMode
@@ -642,7 +642,7 @@ namespace ApplicationGeneral
         //Static Instance
         private static AppCurrentContext _appCurrentInstance;
 
-        private bool _sShowDeveloperDetails;
+        private bool _bShowDeveloperDetails;
         private bool _bBig_Icons_Or_Small_Icons;
         private int _iDefaultToolTipPeriod;
         private bool _bMouseTrapped;
@@ -656,7 +656,7 @@ namespace ApplicationGeneral
         private string _sWhoIsConfigurationFolderName;
         private string _sLicenseFileFolder;
         private string _sStartUpFolder;
-        private bool _sStartUpShortcutExists;
+        private bool _bStartUpShortcutExists;
         private string _sSettingsFolder;
         private string _sWorkingFolder;
 

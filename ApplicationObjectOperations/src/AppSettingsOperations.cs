@@ -55,7 +55,7 @@ namespace ApplicationObjectOperations {
             // makes ToUpper throw to the caller.
             applicationSettings +=
                 "APPLICATION_START_UP_MODE=" +
-                AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode.ToUpper().ToString();
+                AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode.ToUpper();
 
 
             string workingFolder =
@@ -174,7 +174,7 @@ namespace ApplicationObjectOperations {
             webPageSettings
                 .Append(
                     AppDefs.WEB_PAGE_SETTING_POSITIONING_STYLE + "=" +
-                    AppCurrentContext.GetInstance().PositioningStyle.ToString().ToLower() + 
+                    AppCurrentContext.GetInstance().PositioningStyle.ToLower() + 
                     AppDefs.NEWLINE);
 
             webPageSettings

@@ -165,9 +165,7 @@ namespace ApplicationObjectOperations {
 
                     // Malformed XML or a different root element throws here and is reported as a
                     // deserialization error.
-                    object deserilizedObject = serializer.Deserialize(fileStream);
-
-                    searchPatterns = (List<AppWebSearchPattern>) deserilizedObject;
+                    searchPatterns = (List<AppWebSearchPattern>) serializer.Deserialize(fileStream);
 
                     fileStream.Close();
 
