@@ -22,7 +22,7 @@ namespace GarmeDor.WebSiteStyler
     public class AppHttpDomainsAsync : AppGeneralOperations
     {
         /// <summary>
-        /// Reference to main form so that we can signal it if need be
+        /// Reference to the parser tab that started this worker, so that we can signal it if need be
         /// </summary>
         private frmHttpDomains _frmHttpDomains;
         /// <summary>
@@ -54,7 +54,7 @@ namespace GarmeDor.WebSiteStyler
         /// Constructor of the class allowing to pass parameters
         /// </summary>
         /// <param name="_frmHttpDomainsParam">
-        /// Reference to main form so that we can signal it if need be
+        /// Reference to the parser tab that started this worker, so that we can signal it if need be
         /// </param>
         public AppHttpDomainsAsync(frmHttpDomains _frmHttpDomainsParam)
         {
