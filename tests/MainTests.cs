@@ -124,6 +124,14 @@ namespace GarmeDor.WebSiteStyler.Tests
             frmBrowseAddress browser = Assert.IsType<frmBrowseAddress>(tabs.TabPages[1].Controls[0]);
             Assert.Equal("http://localhost/page.html", UserActions.Find<ComboBox>(browser, "cmbAddress").Text);
             tabs.SelectedIndex = 1;
+            // An address without a scheme is browsed, and shown, with the scheme added
+            UserActions.Find<ComboBox>(browser, "cmbAddress").Text = "localhost/other.html";
+            UserActions.Find<Button>(browser, "btnBrowseAddress").PerformClick();
+            Assert.Equal("HTTP://localhost/other.html", UserActions.Find<ComboBox>(browser, "cmbAddress").Text);
+            // Each style box offers values of its own property
+            Assert.True(UserActions.Find<ComboBox>(browser, "cmbCursor").Items.Contains("pointer"));
+            Assert.True(UserActions.Find<ComboBox>(browser, "cmbOverflow").Items.Contains("scroll"));
+            Assert.True(UserActions.Find<ComboBox>(browser, "cmbTextDecoration").Items.Contains("underline"));
             UserActions.Find<Button>(browser, "btnClose").PerformClick();
             Assert.Equal(1, tabs.TabCount);
             mainForm.Close();

@@ -422,7 +422,9 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 cmbCursor.Items.Clear();
 
                 string[] cmbCursorStr =
-                    {"shape", "auto","inherit"};
+                    {"auto", "crosshair", "default", "pointer", "move", "e-resize",
+                     "ne-resize", "nw-resize", "n-resize", "se-resize", "sw-resize",
+                     "s-resize", "w-resize", "text", "wait", "help", "inherit"};
 
                 foreach (string cmbCursorStrStr in cmbCursorStr)
                 {
@@ -457,7 +459,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 cmbOverflow.Items.Clear();
 
                 string[] cmbOverflowStr =
-                    {"absolute", "fixed", "relative","static", "inherit"};
+                    {"visible", "hidden", "scroll","auto", "inherit"};
 
                 foreach (string cmbOverflowStrStr in
                     cmbOverflowStr)
@@ -558,7 +560,7 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                 cmbTextDecoration.Items.Clear();
 
                 string[] cmbTextDecorationStr =
-                    {"left", "right","center","justify","inherit"};
+                    {"none", "underline","overline","line-through","blink","inherit"};
 
                 foreach (string cmbTextDecorationStrStr in
                     cmbTextDecorationStr)
@@ -740,8 +742,8 @@ UpdateMoveUnitsBasedOnCurrentContextValues();
                     navigationUrl = "HTTP://" + navigationUrl;
                 }
             }
-            webBroser1.Navigate(address);
-            cmbAddress.Text = address;
+            webBroser1.Navigate(navigationUrl);
+            cmbAddress.Text = navigationUrl;
         }
 
 
